@@ -1,0 +1,208 @@
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+
+namespace GarbeLor.Device.Rev86;
+
+/// <summary>
+/// Describes firmware Rev. 8.5 to 8.6, laid out as Rev. 8.0 to 8.4 with the Fahrenheit board
+/// temperature result and the SYSTEM_CONTROL2 control layout.
+/// </summary>
+internal class GarbeLor : IDeviceDb, ICloneable
+{
+  private const int MaxStreamEvent = 8;
+  private readonly Collection<BrowsableItem> items;
+  private readonly DEVICE_DATA DeviceData = new DEVICE_DATA();
+  private SYSTEM_RESULTADVANCED3 Results = new SYSTEM_RESULTADVANCED3();
+  /// <summary>
+  /// SYSTEM_CONTROL2 is a struct, so this field is never null and GetSection hands out a boxed
+  /// copy. Changes made to that copy don't reach this field.
+  /// </summary>
+  private SYSTEM_CONTROL2 Control;
+  private SYSTEM_TREND Trends = new SYSTEM_TREND();
+  private RTC_DATA RtcData = new RTC_DATA();
+
+  /// <summary>
+  /// Field initializers run first, so the data objects exist when GetItems receives this instance.
+  /// </summary>
+  public GarbeLor() => items = Device.GetItems(this);
+
+  public string GetRange() => "Rev. 8.5 - 8.6";
+
+  public string[] GetVersions() => new string[2]
+  {
+    "Rev. 8.5",
+    "Rev. 8.6"
+  };
+
+  public FILE_HEADER GetHeader() => DeviceData.header;
+
+  /// <summary>
+  /// Unknown sections map to null and report zero. Otherwise the size follows every field of the
+  /// section object, so any layout change alters it.
+  /// </summary>
+  public uint GetSize(VARACCESS section)
+  {
+    var section1 = GetSection(section);
+    return section1 == null ? 0U : Serialization.ObjectSize(section1);
+  }
+
+  public object GetSection(VARACCESS section)
+  {
+    switch (section)
+    {
+      case VARACCESS.TITLE:
+        return DeviceData.title;
+      case VARACCESS.PARAMSYS:
+        return DeviceData.SystemParam;
+      case VARACCESS.PARAMARCH:
+        return DeviceData.Archive;
+      case VARACCESS.PARAMDISP:
+        return DeviceData.DisplayItem;
+      case VARACCESS.PARAMCOMM:
+        return DeviceData.ModbusInfo;
+      case VARACCESS.EEROM:
+        return DeviceData.SystemCal;
+      case VARACCESS.CONTROL:
+        return Control;
+      case VARACCESS.RESULT:
+        return Results;
+      case VARACCESS.TREND:
+        return Trends;
+      case VARACCESS.RTC:
+        return RtcData;
+      case VARACCESS.FILESTORE:
+        return DeviceData;
+      default:
+        return null;
+    }
+  }
+
+  public CONFIG_SOURCE Origin
+  {
+    get => DeviceData.header.Origin;
+    set => DeviceData.header.Origin = value;
+  }
+
+  public bool SavedToUint
+  {
+    get => DeviceData.header.SavedToUint;
+    set => DeviceData.header.SavedToUint = value;
+  }
+
+  public bool SavedToFile
+  {
+    get => DeviceData.header.SavedToFile;
+    set => DeviceData.header.SavedToFile = value;
+  }
+
+  public string Title
+  {
+    get => Serialization.ArrayToString(DeviceData.title);
+    set => Serialization.StringToArray(DeviceData.title, value);
+  }
+
+  public Type GetActivationEvents() => typeof (SEQUENCE_EVENT);
+
+  public Collection<BrowsableItem> Items => items;
+
+  /// <summary>
+  /// A fresh instance with default data, and current values are not copied.
+  /// </summary>
+  public object Clone() => new GarbeLor();
+
+  [Serializable]
+  public class SYSTEM_PARAM : SYSTEM_PARAMADVANCED
+  {
+    [Browsable(false)] public ushort maxMotorRunCount;
+    [Description("Primary Stream Hold Setpoint")] [Browsable(true)] public float primaryHoldSetpoint;
+    [Browsable(true)] [Description("Primary Stream Hold Hysteresis")] public float primaryHoldDeadband;
+    [Description("Maximum Minutes on Bypass")] [Browsable(true)] public ushort maxTimeOnBypass;
+    [Description("Secondary RRA timeout")] [Browsable(true)] public TicksValue secondaryRraTicks;
+    [Description("Secondary RRA initial value")] [Browsable(true)] public float secondaryRraConst;
+    [Browsable(true)] [Description("Base Pressure factor used for Psia correction to base conditions")] public float basePressure;
+    [Browsable(true)] [Description("High Pressure Constant Offset")] public float highPressureConst;
+    [Description("A(x) factor for 2nd Order Poly")] [Browsable(true)] public float highPressureCoeff1;
+    [Browsable(true)] [Description("A(x2) factor for 2nd Order Poly")] public float highPressureCoeff2;
+    [Description("Stream switch purge time")] [Browsable(true)] public byte streamSwitchPurgeTime;
+    /// <summary>
+    /// Hidden from property browsing but still part of the parameter block.
+    /// </summary>
+    [Browsable(false)] public byte spare1;
+    [Browsable(false)] public byte spare2;
+    [Browsable(true)] [Description("Setup Bypass input with the same options as a Discrete Input")] public DISCRETE_INPUT bpCustom = new DISCRETE_INPUT();
+    /// <summary>
+    /// A new instance starts at two decimal places.
+    /// </summary>
+    [Description("# of decimal places displayed on all floating point values")] [Browsable(true)] public byte displayedDecimals = 2;
+
+    /// <summary>
+    /// The base is sized for eight stream events.
+    /// </summary>
+    public SYSTEM_PARAM()
+      : base(MaxStreamEvent)
+    {
+    }
+  }
+
+  [Serializable]
+  private class DEVICE_DATA
+  {
+    /// <summary>
+    /// Files are told apart only by their length, so this keeps the layout's size its own.
+    /// </summary>
+    [Browsable(false)] private ushort spacer;
+    [Browsable(false)] public FILE_HEADER header = new FILE_HEADER();
+    [Browsable(false)] public char[] title = new char[128];
+    [Browsable(false)] public GarbeLor.SYSTEM_PARAM SystemParam = new GarbeLor.SYSTEM_PARAM();
+    [Browsable(false)] public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
+    [Browsable(false)] public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+    [Browsable(false)] public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
+    [Browsable(false)] public SYSTEM_CAL SystemCal = new SYSTEM_CAL();
+
+    public DEVICE_DATA()
+    {
+      // Every slot is filled so that no display entry is null when it is sized or browsed.
+      for (var index = 0; index < DisplayItem.Length; ++index)
+        DisplayItem[index] = new LCD_SETUP();
+    }
+  }
+
+  /// <summary>
+  /// Values number implicitly from zero, so inserting or reordering members changes the codes.
+  /// </summary>
+  public enum SEQUENCE_EVENT
+  {
+    SeqEventDisable,
+    SeqEventUserSelectFromScreen,
+    SeqEventAlwaysSelected,
+    SeqEventDiActiveOneShot,
+    SeqEventDiActiveMaintain,
+    SeqEventDiIdleOneShot,
+    SeqEventDiIdleMaintain,
+    SeqEventScheduleHourly,
+    SeqEventScheduleDaily,
+    SeqEventScheduleWeekly,
+    SeqEventScheduleMonthly,
+  }
+
+  /// <summary>
+  /// Control block for this revision: the Rev. 8.0 block followed by the bypass control.
+  /// </summary>
+  [Serializable]
+  public struct SYSTEM_CONTROL2
+  {
+    [Description("Force Tape Run")] [Browsable(true)] public SYSTEMCONTROL_STATE forceTapeRun;
+    [Browsable(true)] public SYSTEMCONTROL_STATE haltAnalyzer;
+    [Browsable(true)] public ushort archiveIndex;
+    [Browsable(true)] [Description("Process Stream #1 - Initiate Run")] public SYSTEMCONTROL_STATE str1;
+    [Browsable(true)] [Description("Process Stream #2 - Initiate Run")] public SYSTEMCONTROL_STATE str2;
+    [Browsable(true)] [Description("Cal. Stream #1 - Initiate Run")] public SYSTEMCONTROL_STATE cal1;
+    [Browsable(true)] [Description("Cal. Stream #2 - Initiate Run")] public SYSTEMCONTROL_STATE cal2;
+    [Browsable(true)] [Description("System Acknowledge")] public SYSTEMLATCH_STATE resetLatch;
+    [Browsable(true)] [Description("Tape Length - Reset")] public SYSTEMCONTROL_STATE tapeReset;
+    [Browsable(true)] [Description("Tape Length (Feet)")] public float tapeLength;
+    [Browsable(true)] [Description("Bypass Control")] public SYSTEMCONTROL_STATE bypass;
+  }
+}
