@@ -718,6 +718,16 @@ namespace GarbeLor
          */
         private void fileNewToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SaveFileDialog dlg = new SaveFileDialog();
+            InitializeFileDialog(dlg);
+            dlg.CheckFileExists = false;
+
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                device.FileNew();
+                ActiveFile = dlg.FileName;
+                DeviceToView();
+            }
         }
 
         /**
@@ -1646,9 +1656,10 @@ namespace GarbeLor
                     bool on = Convert.ToBoolean(value);
                     if (aux is DISCRETE_INPUT)
                     {
-                        // Only Standard inputs map to On/Off, and the active state decides which
-                        // raw value reads as On. Other modes give an empty string.
-                        if (((DISCRETE_INPUT)aux).mode == DIMODE.Standard)
+                        // Only plain inputs, with no alarm or bypass role, map to On/Off, and the
+                        // active state decides which raw value reads as On. Other modes give an
+                        // empty string.
+                        if (((DISCRETE_INPUT)aux).mode == DI_MODE.DiModeDisable)
                         {
 							DI_ACTIVE activestate = ((DISCRETE_INPUT)aux).activeState;
 							if (activestate == DI_ACTIVE.ActiveStateOn)

@@ -119,6 +119,26 @@ namespace GarbeLor.Device
         ModbusModeUnknown = 3
     }
 
+    /// <summary>
+    /// Register table categories, each an index into MODBUS_INFO.count. Enron and Modicon tables
+    /// use the same slots, in ascending index.
+    /// </summary>
+    public enum MODBUS_CATEGORY
+    {
+        EnronReadCoils = 0,
+        EnronShort = 1,
+        EnronLong = 2,
+        EnronFloat = 3,
+        ModiconOutStat = 0,
+        ModiconInStat = 1,
+        ModiconRW = 2,
+        ModiconRW32 = 3,
+        ModiconFloatRW = 4,
+        ModiconR = 5,
+        ModiconR32 = 6,
+        ModiconFloatR = 7
+    }
+
     public enum POWERUP
     {
         IpPowerupIdle = 0,

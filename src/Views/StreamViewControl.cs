@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+using GarbeLor.Device;
+
+namespace GarbeLor.Views
+{
+    public partial class StreamViewControl : BaseViewControl
+    {
+        public StreamViewControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
