@@ -96,14 +96,10 @@ namespace GarbeLor
             if (device.ActiveLoad != null)
             {
                 if (device.ActiveLoad.Origin == CONFIG_SOURCE.ConfigFromUnit)
-                {
                     toolStripStatusLabelDeviceName.Text = device.ActiveLoad.Title;
-                    toolStripStatusLabelDeviceRevision.Text = device.ActiveLoad.GetRange();
-                    ActiveFile = fileName;
-                }
+                toolStripStatusLabelDeviceRevision.Text = device.ActiveLoad.GetRange();
             }
-            else
-                ActiveFile = fileName;
+            ActiveFile = fileName;
 
             DeviceToView();
         }
@@ -1273,8 +1269,12 @@ namespace GarbeLor
         {
             OpenFileDialog dlg = new OpenFileDialog();
             InitializeFileDialog(dlg);
-            if (dlg.ShowDialog() == DialogResult.OK)
-                device.MapLoadToActive(new GarbeLor.Device.Device.ImportItems(type), dlg.FileName);
+            if ((dlg.ShowDialog() == DialogResult.OK) && device.MapLoadToActive(new GarbeLor.Device.Device.ImportItems(type), dlg.FileName))
+            {
+                // The screen is refilled, or the next save would write its old values back.
+                DeviceToView();
+                IsDirty = true;
+            }
         }
 
         private void runtimeConfigurationToolStripMenuItem_Click(object sender, EventArgs e)

@@ -11,11 +11,6 @@ namespace GarbeLor.Tests
 {
     public class DeviceModelTests
     {
-        private static string TempFile()
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hzn");
-        }
-
         [Fact]
         public void SavedConfigurationOpensAgainAsTheSameLayoutWithItsValues()
         {
@@ -24,7 +19,7 @@ namespace GarbeLor.Tests
             SYSTEM_PARAMADVANCED sys = (SYSTEM_PARAMADVANCED)device.ActiveLoad.GetSection(VARACCESS.PARAMSYS);
             sys.alarm[2].dat[1].setpoint = 12.5f;
             device.ActiveLoad.Title = "North Well";
-            string file = TempFile();
+            string file = Ui.TempFile();
             Assert.True(device.FileSave(file));
 
             Device.Device other = new Device.Device();
