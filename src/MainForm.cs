@@ -46,6 +46,7 @@ namespace GarbeLor
         private static string savedPosition = "PositionInfo:";
         private static string titleName = "Mibedor: H2S Analyzer";
         private static string deviceAddress = "DeviceAddress";
+        private static string savedDiscoveryAddress = "DiscoveryAddress:";
 
         /// <summary>
         /// The one Device this form edits, made available to other classes.
@@ -445,6 +446,8 @@ namespace GarbeLor
                             toolStripTextBoxDevAddr.Text = item.Replace(deviceAddress, string.Empty);
                             comm.LocalAddress = toolStripTextBoxDevAddr.Text;
                         }
+                        else if (item.Contains(savedDiscoveryAddress))
+                            discoveryAddress = IPAddress.Parse(item.Replace(savedDiscoveryAddress, string.Empty));
                     }
                 }
             }
@@ -524,6 +527,7 @@ namespace GarbeLor
             saveString += "+" + savedNaming + fileNaming.GetSetupParameters();
             saveString += "+" + savedPosition + GetWindowPosition();
             saveString += "+" + deviceAddress + toolStripTextBoxDevAddr.Text;
+            saveString += "+" + savedDiscoveryAddress + discoveryAddress;
 
             StreamWriter sw = new StreamWriter(ConfigFile);
             sw.Write(saveString);
@@ -1529,6 +1533,7 @@ namespace GarbeLor
         }
 
 		private System.Net.EndPoint ep = new IPEndPoint(IPAddress.Any, 0);
+		private IPAddress discoveryAddress = IPAddress.Broadcast;
 		private NetworkDiscoveryTelegramList netList = new NetworkDiscoveryTelegramList();
 		private MemoryStream incomingUDP = new MemoryStream();
 		private byte[] incomingUPDScoop = new byte[128];
@@ -2861,9 +2866,10 @@ namespace GarbeLor
                         NetworkDiscoveryTelegram ndt = new NetworkDiscoveryTelegram();
                         byte[] blob = ndt.ToStream();
 
-                        // Units are reached by broadcast on UDP port 9806. The socket is bound to
-                        // the same port to receive the replies.
-                        IPEndPoint bcast = new IPEndPoint(IPAddress.Broadcast, 9806);
+                        // Units are reached by broadcast on UDP port 9806, unless the settings name
+                        // another address. The socket is bound to the same port to receive the
+                        // replies.
+                        IPEndPoint bcast = new IPEndPoint(discoveryAddress, 9806);
                         discSocket.SendTo(blob, bcast);
                         seekCount = 25;
                         seekTimer.Enabled = true;
@@ -3062,7 +3068,8 @@ namespace GarbeLor
         private Socket update = null;
         private System.Windows.Forms.Timer updateTimer = null;
         /// <summary>
-        /// Sends the telegram as an Apply message to UDP broadcast port 9806. A separate socket is
+        /// Sends the telegram as an Apply message to UDP port 9806 at the discovery address, the
+        /// broadcast address unless the settings name another. A separate socket is
         /// used, and updateTimer closes it 5 seconds after the last send; a new send restarts that
         /// wait.
         /// </summary>
@@ -3086,7 +3093,7 @@ namespace GarbeLor
                     update.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, true);
                 }
 
-                IPEndPoint endPt = new IPEndPoint(IPAddress.Broadcast, 9806);
+                IPEndPoint endPt = new IPEndPoint(discoveryAddress, 9806);
                 update.SendTo(tele.ToStream(), endPt);
                 updateTimer.Enabled = true;
                 updateTimer.Start();
