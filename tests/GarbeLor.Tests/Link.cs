@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DeviceStandIn;
+
+namespace GarbeLor.Tests
+{
+    /// <summary>
+    /// Starts the stand-in analyzer in-process, each on a loopback address of its own, and joins a
+    /// main window to it as a user does: the unit in the port list, then Enable (with logon).
+    /// </summary>
+    internal static class Link
+    {
+        private static int nextHost = 20;
+
+        public static DeviceStandIn.DeviceStandIn StartUnit(out string address, params string[] seeds)
+        {
+            address = "127.0.0." + nextHost++;
+            DeviceStandIn.DeviceStandIn unit = new DeviceStandIn.DeviceStandIn(address, 9670, "Rev. 8.6", "Stand-in Analyzer", 0, seeds);
+            unit.Start();
+            return unit;
+        }
+
+        public static void SelectUnit(MainForm form, string address, string name = "Unit")
+        {
+            NetworkDiscoveryTelegram tele = new NetworkDiscoveryTelegram();
+            tele.DeviceName = name;
+            tele.AssignedIPAddress = address;
+            tele.MACAddress = "000698::" + address.Replace(".", string.Empty).Substring(4);
+            Ui.Get<NetworkDiscoveryTelegramList>(form, "netList").Add(tele);
+            Ui.Call(form, "PopulateNetListToPortList");
+            Ui.Get<ToolStripComboBox>(form, "toolStripComboBoxPorts").SelectedItem = tele;
+        }
+
+        /// <summary>
+        /// Enables the selected port; with Logon On Port Enable on, this logs on. Returns the
+        /// messages shown.
+        /// </summary>
+        public static List<string> Enable(MainForm form)
+        {
+            return Ui.Answering(() => Ui.Click(form, "toolStripButtonSerialEnable"));
+        }
+    }
+}
