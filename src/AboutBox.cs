@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace GarbeLor
@@ -8,6 +9,12 @@ namespace GarbeLor
         public AboutBox(string[] revisions)
         {
             InitializeComponent();
+
+            AssemblyName name = typeof(AboutBox).Assembly.GetName();
+            this.Text = "About " + name.Name;
+            labelProductName.Text = name.Name;
+            labelVersion.Text = "Version " + name.Version;
+            listBoxRevisions.Items.AddRange(revisions);
         }
     }
 }

@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GarbeLor.Communications;
+using GarbeLor.Device;
+using Xunit;
+
+namespace GarbeLor.Tests
+{
+    public class DialogTests
+    {
+        /// <summary>
+        /// Runs handle once on the first open form of type T, from a timer, so it also reaches a
+        /// dialog shown with ShowDialog.
+        /// </summary>
+        private static void WhenOpen<T>(Action<T> handle) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        handle((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        private static void Press(Form dialog, string button)
+        {
+            Ui.Get<Button>(dialog, button).PerformClick();
+        }
+
+        [Fact]
+        public void CompareListsTheChangedSettingAndReportsAFileOfNoLayout()
+        {
+            Device.Device source = new Device.Device();
+            source.FileNew();
+            string first = Ui.TempFile();
+            source.FileSave(first);
+            ((SYSTEM_PARAMADVANCED)source.ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime = 7;
+            string second = Ui.TempFile();
+            source.FileSave(second);
+            string notConfig = Ui.TempFile();
+            System.IO.File.WriteAllText(notConfig, "not a configuration");
+
+            MainForm form = Ui.NewMainForm();
+            List<string> rows = new List<string>();
+            int rowsAfterBadFile = -1;
+            WhenOpen<FormFileCompare>(dlg =>
+            {
+                Press(dlg, "buttonFirstFile");
+                Press(dlg, "buttonSecondFile");
+                foreach (ListViewItem item in Ui.Get<ListView>(dlg, "listViewDifferences").Items)
+                    rows.Add(item.Text + "|" + item.SubItems[1].Text + "|" + item.SubItems[2].Text);
+                Press(dlg, "buttonSecondFile");
+                rowsAfterBadFile = Ui.Get<ListView>(dlg, "listViewDifferences").Items.Count;
+                dlg.Close();
+            });
+            List<string> messages = Ui.Answering(() => Ui.Click(form, "toolStripMenuItemCompare"), first, second, notConfig);
+
+            Assert.Equal(new[] { "Runtime Setup: System Rollover Hour|0|7" }, rows);
+            Assert.Equal(0, rowsAfterBadFile);
+            Assert.Single(messages);
+            Assert.Contains(notConfig, messages[0]);
+            form.Close();
+        }
+
+        [Fact]
+        public void PasswordRefusesAWrongOne()
+        {
+            MainForm form = Ui.NewMainForm();
+            Ui.Click(form, "toolStripMenuItemPassword");
+            FormPassword dlg = (FormPassword)Application.OpenForms["FormPassword"];
+            Ui.Get<TextBox>(dlg, "textBoxPassword").Text = "wrong";
+            List<string> messages = Ui.Answering(() => Press(dlg, "buttonOK"));
+
+            Assert.Single(messages);
+            Assert.False((bool)typeof(MainForm).Assembly.GetType("GarbeLor.Permissions").GetProperty("IsModbusMiniEabled").GetValue(null));
+            Assert.True(dlg.Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void AutoFileNamingSwitchesTheSetting()
+        {
+            MainForm form = Ui.NewMainForm();
+            WhenOpen<FormAutoFileNaming>(dlg =>
+            {
+                Ui.Get<CheckBox>(dlg, "checkBoxEnabled").Checked = true;
+                Press(dlg, "buttonOK");
+            });
+            Ui.Click(form, "autoFileNamingToolStripMenuItem");
+
+            Assert.True(Ui.Get<FileNaming>(form, "fileNaming").IsEnabled);
+            form.Close();
+        }
+
+        [Fact]
+        public void EditDeviceNameStoresTheCleanedNameAndRefusesAnEmptyOne()
+        {
+            MainForm form = Ui.NewMainForm();
+            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
+            IDeviceDb load = Ui.Get<Device.Device>(form, "device").ActiveLoad;
+            WhenOpen<FormEditDeviceName>(dlg =>
+            {
+                Ui.Get<TextBox>(dlg, "textBoxName").Text = " Plant 3: Line/2 ";
+                Press(dlg, "buttonOK");
+            });
+            Ui.Click(form, "editDeviceNametoolStripMenuItem");
+            Assert.Equal("Plant 3_ Line_2", load.Title);
+            Assert.Equal("Plant 3_ Line_2", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceName").Text);
+
+            WhenOpen<FormEditDeviceName>(dlg =>
+            {
+                Ui.Get<TextBox>(dlg, "textBoxName").Text = "  ";
+                Press(dlg, "buttonOK");
+                Press(dlg, "buttonCancel");
+            });
+            List<string> messages = Ui.Answering(() => Ui.Click(form, "editDeviceNametoolStripMenuItem"));
+            Assert.Single(messages);
+            Assert.Equal("Plant 3_ Line_2", load.Title);
+            form.Close();
+        }
+
+        [Fact]
+        public void CommNotesShowsTheLinkNotesAndClearsThem()
+        {
+            CommManager commManager = new CommManager();
+            Device.Device device = new Device.Device();
+            commManager.Add(device, "Socket x+127.0.0.1,1");
+            commManager.Open(device);
+            Assert.NotEmpty(commManager.GetNotes(device));
+
+            FormCommNotes dlg = new FormCommNotes(commManager, device, "Socket x");
+            dlg.Show();
+            ListBox list = Ui.Get<ListBox>(dlg, "listBoxNotes");
+            Assert.Equal(commManager.GetNotes(device).Count, list.Items.Count);
+            Press(dlg, "buttonClear");
+            Assert.Empty(list.Items);
+            Assert.Empty(commManager.GetNotes(device));
+            Assert.Contains("Socket x", dlg.Text);
+            dlg.Close();
+        }
+    }
+}
