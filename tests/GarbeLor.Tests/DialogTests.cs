@@ -104,30 +104,36 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
-        public void EditDeviceNameStoresTheCleanedNameAndRefusesAnEmptyOne()
+        public void EditDeviceNameWritesTheCleanedNameToTheUnitAndRefusesAnEmptyOne()
         {
-            MainForm form = Ui.NewMainForm();
-            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
-            IDeviceDb load = Ui.Get<Device.Device>(form, "device").ActiveLoad;
-            WhenOpen<FormEditDeviceName>(dlg =>
+            string address;
+            using (var unit = Link.StartUnit(out address))
             {
-                Ui.Get<TextBox>(dlg, "textBoxName").Text = " Plant 3: Line/2 ";
-                Press(dlg, "buttonOK");
-            });
-            Ui.Click(form, "editDeviceNametoolStripMenuItem");
-            Assert.Equal("Plant 3_ Line_2", load.Title);
-            Assert.Equal("Plant 3_ Line_2", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceName").Text);
+                MainForm form = Ui.NewMainForm();
+                Link.SelectUnit(form, address);
+                Link.Enable(form);
+                IDeviceDb load = Ui.Get<Device.Device>(form, "device").ActiveLoad;
+                WhenOpen<FormEditDeviceName>(dlg =>
+                {
+                    Ui.Get<TextBox>(dlg, "textBoxName").Text = " Plant 3: Line/2 ";
+                    Press(dlg, "buttonOK");
+                });
+                Ui.Click(form, "editDeviceNametoolStripMenuItem");
+                Assert.Equal("Plant 3_ Line_2", load.Title);
+                Assert.Equal("Plant 3_ Line_2", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceName").Text);
+                Assert.Equal("Plant 3_ Line_2\0", System.Text.Encoding.ASCII.GetString(unit.Memory(1), 0, 16));
 
-            WhenOpen<FormEditDeviceName>(dlg =>
-            {
-                Ui.Get<TextBox>(dlg, "textBoxName").Text = "  ";
-                Press(dlg, "buttonOK");
-                Press(dlg, "buttonCancel");
-            });
-            List<string> messages = Ui.Answering(() => Ui.Click(form, "editDeviceNametoolStripMenuItem"));
-            Assert.Single(messages);
-            Assert.Equal("Plant 3_ Line_2", load.Title);
-            form.Close();
+                WhenOpen<FormEditDeviceName>(dlg =>
+                {
+                    Ui.Get<TextBox>(dlg, "textBoxName").Text = "  ";
+                    Press(dlg, "buttonOK");
+                    Press(dlg, "buttonCancel");
+                });
+                List<string> messages = Ui.Answering(() => Ui.Click(form, "editDeviceNametoolStripMenuItem"));
+                Assert.Single(messages);
+                Assert.Equal("Plant 3_ Line_2", load.Title);
+                form.Close();
+            }
         }
 
         [Fact]

@@ -90,5 +90,30 @@ namespace GarbeLor.Tests
             Assert.Contains("not online", Assert.Single(write));
             form.Close();
         }
+
+        [Fact]
+        public void MTLSetupReadsBackTheBytesItWroteToTheUnit()
+        {
+            string address;
+            using (var unit = Link.StartUnit(out address))
+            {
+                MainForm form = Ui.NewMainForm();
+                Link.SelectUnit(form, address);
+                Link.Enable(form);
+                MTLSetupView mtl = (MTLSetupView)Ui.Get<ToolStripButton>(form, "toolStripButtonTabMTL").Tag;
+                TextBox hex = Ui.Get<TextBox>(mtl, "textBoxHex");
+                byte[] pattern = Enumerable.Range(0, 256).Select(i => (byte)(i ^ 0x5A)).ToArray();
+                hex.Text = string.Join(" ", pattern.Select(b => b.ToString("X2")));
+
+                Assert.Empty(Ui.Answering(() => Ui.Click(mtl, "toolStripButtonWrite")));
+                Assert.Equal(pattern, unit.Memory(16).Take(256));
+
+                hex.Text = string.Empty;
+                Assert.Empty(Ui.Answering(() => Ui.Click(mtl, "toolStripButtonRead")));
+                byte[] read = hex.Text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Select(t => Convert.ToByte(t, 16)).ToArray();
+                Assert.Equal(pattern, read);
+                form.Close();
+            }
+        }
     }
 }
