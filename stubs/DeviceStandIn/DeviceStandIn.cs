@@ -28,11 +28,6 @@ namespace DeviceStandIn
         public const int EEROM = 12;
         public const int FLASHHI = 13;
 
-        /// <summary>
-        /// ArchivePollView reads records of 4 + 4 x 4 bytes (its four value columns), whatever
-        /// archive variables are set, so every record has a slot for each of the four variables.
-        /// </summary>
-        public const int ArchiveRecordSize = 20;
         public const int ArchiveIndexOffset = 2;
 
         /// <summary>
@@ -240,24 +235,32 @@ namespace DeviceStandIn
                 byte[] control = this.memory[CONTROL];
                 byte[] archive = this.memory[ARCHIVE];
                 byte[] setup = this.memory[PARAMARCH];
-                int maxIndex = archive.Length / ArchiveRecordSize;
+                List<uint> keys = new List<uint>();
+                for (int v = 0; v < 4; v++)
+                {
+                    uint key = BitConverter.ToUInt32(setup, 4 + v * 6 + 2);
+                    if (key != 0)
+                    {
+                        keys.Add(key);
+                    }
+                }
+
+                // A record is the timestamp and one float per archive variable set.
+                int recordSize = 4 + 4 * keys.Count;
+                int maxIndex = archive.Length / recordSize;
                 int index = control[ArchiveIndexOffset] | (control[ArchiveIndexOffset + 1] << 8);
                 if (index >= maxIndex)
                 {
                     index = 0;
                 }
 
-                int pos = index * ArchiveRecordSize;
+                int pos = index * recordSize;
                 uint stamp = (uint)(this.UnitNow() - Epoch2000).TotalSeconds;
                 Array.Copy(BitConverter.GetBytes(stamp), 0, archive, pos, 4);
-                for (int v = 0; v < 4; v++)
+                for (int v = 0; v < keys.Count; v++)
                 {
-                    uint key = BitConverter.ToUInt32(setup, 4 + v * 6 + 2);
                     byte[] value = new byte[4];
-                    if (key != 0)
-                    {
-                        this.ReadVariable(key, value);
-                    }
+                    this.ReadVariable(keys[v], value);
                     Array.Copy(value, 0, archive, pos + 4 + v * 4, 4);
                 }
 
@@ -266,6 +269,7 @@ namespace DeviceStandIn
                 control[ArchiveIndexOffset + 1] = (byte)(index >> 8);
             }
         }
+
 
         /// <summary>
         /// CRC-16/Modbus: start 0xFFFF, reflected polynomial 0xA001.

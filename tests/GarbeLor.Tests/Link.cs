@@ -12,9 +12,17 @@ namespace GarbeLor.Tests
     {
         private static int nextHost = 20;
 
+        /// <summary>
+        /// A loopback address no other test, here or in another test run, uses.
+        /// </summary>
+        public static string NewAddress()
+        {
+            return string.Format("127.0.{0}.{1}", System.Diagnostics.Process.GetCurrentProcess().Id % 250 + 1, nextHost++);
+        }
+
         public static DeviceStandIn.DeviceStandIn StartUnit(out string address, params string[] seeds)
         {
-            address = "127.0.0." + nextHost++;
+            address = NewAddress();
             DeviceStandIn.DeviceStandIn unit = new DeviceStandIn.DeviceStandIn(address, 9670, "Rev. 8.6", "Stand-in Analyzer", 0, seeds);
             unit.Start();
             return unit;

@@ -179,7 +179,7 @@ namespace GarbeLor.Tests
         [Fact]
         public void ABadCrcIsTakenAsAFailure()
         {
-            string address = "127.0.0.19";
+            string address = Link.NewAddress();
             TcpListener listener = new TcpListener(IPAddress.Parse(address), 9670);
             listener.Start();
             Thread peer = new Thread(() =>
