@@ -1345,12 +1345,16 @@ namespace GarbeLor
                 {
                     toolStripStatusLabelDeviceName.Text = device.ActiveLoad.Title;
                     SetNewDeviceFileName();
-                    // A renamed network unit is sent an Apply telegram while online.
+                    // A renamed network unit is sent an Apply telegram with its new name while
+                    // online.
                     if ((toolStripButtonNetDeviceConfig.Visible) && (toolStripButtonNetDeviceConfig.Tag != null))
                     {
                         NetworkDiscoveryTelegram dt = toolStripButtonNetDeviceConfig.Tag as NetworkDiscoveryTelegram;
                         if (comm.CommManager.IsOnline(device))
+                        {
+                            dt.DeviceName = device.ActiveLoad.Title;
                             SendResetToNetworkDeviceCard(dt);
+                        }
                     }
                 }
             }
@@ -2946,7 +2950,8 @@ namespace GarbeLor
             { 
                 // Datagrams are drained in pieces of at most 128 bytes and appended to
                 // incomingUDP. Telegrams that are split across reads, or packed together, are put
-                // back together there.
+                // back together there, so each piece goes after what is kept.
+                incomingUDP.Seek(0, SeekOrigin.End);
                 while (discSocket.Available > 0)
                 {
                     int len = discSocket.Available < incomingUPDScoop.Length ? discSocket.Available : incomingUPDScoop.Length;
