@@ -166,6 +166,7 @@ namespace GarbeLor.Views
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.label1);
+            this.Controls.Add(this.comboBoxEvent);
             this.Controls.Add(this.comboBoxHourOfDay);
             this.Controls.Add(this.textBoxRunCount);
             this.Controls.Add(this.labelRunCount);
@@ -176,7 +177,6 @@ namespace GarbeLor.Views
             this.Controls.Add(this.radioButtonDI3);
             this.Controls.Add(this.labelHourOfDay);
             this.Controls.Add(this.radioButtonDI4);
-            this.Controls.Add(this.comboBoxEvent);
             this.Name = "UserControlActivationEvent";
             this.Size = new System.Drawing.Size(200, 169);
             this.ResumeLayout(false);

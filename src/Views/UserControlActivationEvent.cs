@@ -147,6 +147,7 @@ namespace GarbeLor.Views
                 else
                 {
                     // show hour of day and may be day of week or day of month
+                    SetDiState(false);
                     bool showDailyOnly = !comboBoxEvent.Text.Contains("Hourly");
                     if (showDailyOnly)
                     {

@@ -13,6 +13,7 @@ namespace GarbeLor.Views
             this.radioButtonOpen.AutoSize = true;
             this.radioButtonOpen.Location = new System.Drawing.Point(3, 3);
             this.radioButtonOpen.Name = "radioButtonOpen";
+            this.radioButtonOpen.Size = new System.Drawing.Size(58, 17);
             this.radioButtonOpen.TabIndex = 0;
             this.radioButtonOpen.Text = "Open";
             this.radioButtonOpen.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);

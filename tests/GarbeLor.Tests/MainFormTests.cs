@@ -46,6 +46,7 @@ namespace GarbeLor.Tests
             string file = Ui.TempFile();
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), file);
             ((SYSTEM_PARAMADVANCED)device.ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime = 5;
+            Ui.Call(form, "DeviceToView");
             Ui.Answering(() => Ui.Click(form, "fileSaveAsToolStripMenuItem"), file);
             Assert.True(File.Exists(file));
 

@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Resources;
+using System.Windows.Forms;
+using GarbeLor.Device;
+using GarbeLor.Views;
+using Xunit;
+
+namespace GarbeLor.Tests
+{
+    /// <summary>
+    /// The Application, Stream Setup and Alarm tabs, driven through MainForm's own binding code.
+    /// </summary>
+    public class SettingsViewsTests
+    {
+        private static MainForm NewLoad()
+        {
+            MainForm form = Ui.NewMainForm();
+            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
+            return form;
+        }
+
+        private static T View<T>(MainForm form, string tabButton)
+        {
+            return (T)Ui.Get<ToolStripButton>(form, tabButton).Tag;
+        }
+
+        private static SYSTEM_PARAMADVANCED Sys(MainForm form)
+        {
+            return (SYSTEM_PARAMADVANCED)Ui.Get<Device.Device>(form, "device").ActiveLoad.GetSection(VARACCESS.PARAMSYS);
+        }
+
+        [Fact]
+        public void ApplicationEditsReachTheSectionAndComeBack()
+        {
+            MainForm form = NewLoad();
+            ApplicationViewControl view = View<ApplicationViewControl>(form, "toolStripButtonTabApplication");
+            DiscreteInputPageControl[] inputs = Ui.Get<DiscreteInputPageControl[]>(view, "inputPages");
+            SYSTEM_PARAMADVANCED sys = Sys(form);
+
+            Ui.Get<TextBox>(view, "textBoxRolloverTime").Text = "4";
+            Assert.Contains("*", form.Text);
+            Ui.Get<ComboBox>(inputs[1], "comboBoxMode").SelectedIndex = 1;
+            Ui.Get<UserControlActiveState>(inputs[1], "userControlActiveState").Value = true;
+            Ui.Call(form, "ViewToDevice");
+            Assert.Equal(4, sys.rolloverTime);
+            Assert.Equal(DI_MODE.DiModeAlarm, sys.di[1].mode);
+            Assert.Equal(DI_ACTIVE.ActiveStateOn, sys.di[1].activeState);
+
+            sys.ro[2].latch = 1;
+            ((DISCRETE_INPUT)new TagItem(2, sys, "bpCustom").GetValue()).ctrl.relay[3] = true;
+            Ui.Call(form, "DeviceToView");
+            Assert.True(((CheckBox)Ui.Get<TableLayoutPanel>(view, "tableLayoutPanelOutputs").GetControlFromPosition(2, 7)).Checked);
+            UserControlDiscreteOutCtrl bypassOutputs = Ui.Get<UserControlDiscreteOutCtrl>(inputs[4], "userControlDiscreteOutCtrl");
+            Assert.True(Ui.Get<CheckBox[]>(Ui.Get<UserControlCheckBoxAO>(bypassOutputs, "userControlCheckBoxAO"), "boxes")[3].Checked);
+            form.Close();
+        }
+
+        [Fact]
+        public void StreamEditsReachTheSectionAndComeBack()
+        {
+            MainForm form = NewLoad();
+            StreamPageControl[] pages = Ui.Get<StreamPageControl[]>(View<StreamViewControl>(form, "toolStripButtonTabStream"), "pages");
+            SYSTEM_PARAMADVANCED sys = Sys(form);
+
+            Ui.Get<TextBox>(pages[3], "textBoxCalGasValue").Text = "12.5";
+            UserControlActivationEvent last = Ui.Get<UserControlActivationEvent>(pages[3], "userControlActivationEvent8");
+            Ui.Get<ComboBox>(last, "comboBoxEvent").SelectedIndex = 9;
+            Ui.Get<ComboBox>(last, "comboBoxHourOfDay").SelectedIndex = 3;
+            Ui.Call(form, "ViewToDevice");
+            Assert.Equal(12.5f, sys.sc[1].calGasValue);
+            Assert.Equal(9, sys.sc[1].events[7].eventType);
+            Assert.Equal(3, sys.sc[1].events[7].diHr);
+
+            Serialization.StringToArray(sys.sd[1].name, "Inlet B");
+            Ui.Call(form, "DeviceToView");
+            Assert.Equal("Inlet B", Ui.Get<TextBox>(pages[1], "textBoxName").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void AlarmEditsReachTheSectionAndComeBack()
+        {
+            MainForm form = NewLoad();
+            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(View<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[3];
+            AlarmSetPointControl setPoint = Ui.Get<AlarmSetPointControl>(alarm, "alarmSetPointControl2");
+            SYSTEM_PARAMADVANCED sys = Sys(form);
+
+            Ui.Get<ComboBox>(alarm, "comboBoxVariable").SelectedIndex = 2;
+            Ui.Get<CheckBox>(setPoint, "checkBoxEnable").Checked = true;
+            Ui.Get<TextBox>(setPoint, "textBoxSetpoint").Text = "7.5";
+            Ui.Call(form, "ViewToDevice");
+            Assert.Equal(Ui.Get<Device.Device>(form, "device").ActiveLoad.Items[2].Va, sys.alarm[3].variable);
+            Assert.True(sys.alarm[3].enableBits[1]);
+            Assert.Equal(7.5f, sys.alarm[3].dat[1].setpoint);
+
+            sys.alarm[3].dat[1].ctrl.solenoid[2] = true;
+            Ui.Call(form, "DeviceToView");
+            UserControlDiscreteOutCtrl outputs = Ui.Get<UserControlDiscreteOutCtrl>(setPoint, "userControlDiscreteOutCtrl");
+            Assert.True(Ui.Get<CheckBox[]>(Ui.Get<UserControlCheckBoxDO>(outputs, "userControlCheckBoxDO"), "boxes")[2].Checked);
+            form.Close();
+        }
+
+        [Fact]
+        public void TextFieldsTakeNoMoreThanTheFieldHoldsAndMayBeLeftEmpty()
+        {
+            MainForm form = NewLoad();
+            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(View<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[0];
+            TextBox desc = Ui.Get<TextBox>(Ui.Get<AlarmSetPointControl>(alarm, "alarmSetPointControl1"), "textBoxDesc");
+            Assert.Equal(8, desc.MaxLength);
+
+            desc.Text = string.Empty;
+            Ui.Call(form, "ViewToDevice");
+            Assert.Equal(string.Empty, Serialization.ArrayToString(Sys(form).alarm[0].dat[0].desc));
+            form.Close();
+        }
+
+        [Fact]
+        public void ALayoutLackingAFieldDisablesItsRowsUntilALayoutWithItIsLoaded()
+        {
+            string file = Ui.TempFile();
+            Device.Device source = new Device.Device();
+            source.FileSave(file, source.DeviceCreate("Rev. 5.0"));
+
+            MainForm form = NewLoad();
+            ApplicationViewControl app = View<ApplicationViewControl>(form, "toolStripButtonTabApplication");
+            TableLayoutPanel outputs = Ui.Get<TableLayoutPanel>(app, "tableLayoutPanelOutputs");
+            DiscreteInputPageControl bypass = Ui.Get<DiscreteInputPageControl[]>(app, "inputPages")[4];
+            StreamPageControl stream = Ui.Get<StreamPageControl[]>(View<StreamViewControl>(form, "toolStripButtonTabStream"), "pages")[0];
+            UserControlActivationEvent fifth = Ui.Get<UserControlActivationEvent>(stream, "userControlActivationEvent5");
+
+            Ui.Answering(() => Ui.Click(form, "fileOpenToolStripMenuItem"), file);
+            Assert.Equal("Rev. 5.0", Ui.Get<Device.Device>(form, "device").ActiveLoad.GetRange());
+            Assert.True(Ui.Get<TextBox>(app, "textBoxRolloverTime").Enabled);
+            Assert.False(Ui.Get<TextBox>(app, "textBoxSecondaryRraTicks").Enabled);
+            Assert.False(Ui.Get<Label>(app, "labelSecondaryRraTicks").Enabled);
+            Assert.True(outputs.GetControlFromPosition(1, 8).Enabled);
+            Assert.False(outputs.GetControlFromPosition(1, 9).Enabled);
+            Assert.False(Ui.Get<TextBox>(bypass, "textBoxDesc").Enabled);
+            Assert.True(Ui.Get<UserControlActivationEvent>(stream, "userControlActivationEvent4").Enabled);
+            Assert.False(fifth.Enabled);
+            Assert.Null(Ui.Get<ComboBox>(fifth, "comboBoxEvent").Tag);
+
+            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
+            Assert.True(Ui.Get<TextBox>(app, "textBoxSecondaryRraTicks").Enabled);
+            Assert.True(outputs.GetControlFromPosition(1, 9).Enabled);
+            Assert.True(Ui.Get<TextBox>(bypass, "textBoxDesc").Enabled);
+            Assert.True(fifth.Enabled);
+            form.Close();
+        }
+
+        [Fact]
+        public void EveryFieldTheTabsBindHasAHelpString()
+        {
+            MainForm form = NewLoad();
+            List<string> missing = new List<string>();
+            foreach (string tab in new[] { "toolStripButtonTabApplication", "toolStripButtonTabStream", "toolStripButtonTabAlarm" })
+                CollectMissingHelp(View<Control>(form, tab), missing);
+            Assert.Empty(missing);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Builds the key as MainForm.hoverTimer_Tick does.
+        /// </summary>
+        private static void CollectMissingHelp(Control parent, List<string> missing)
+        {
+            ResourceManager help = new ResourceManager("GarbeLor.Properties.Resources", typeof(MainForm).Assembly);
+            if ((parent.Tag is TagItem) && (((TagItem)parent.Tag).fi != null))
+            {
+                TagItem ti = (TagItem)parent.Tag;
+                string key = ti.fi.Name;
+                if ((ti.parent is CALCULATION_PARAM) || (ti.parent is SEQ_EVENT))
+                    key = ti.parent.GetType().Name + key;
+                if (string.IsNullOrEmpty(help.GetString(key)) && !missing.Contains(key))
+                    missing.Add(key);
+            }
+            foreach (Control ctrl in parent.Controls)
+                CollectMissingHelp(ctrl, missing);
+        }
+    }
+}
