@@ -1805,9 +1805,10 @@ namespace GarbeLor
         private static object Collect(string data, object obj)
         {
             // Parses control text back into the type of the current value. Empty text counts as
-            // "0", and a Boolean is true when the text contains "On". DateTime and unknown object
-            // types keep their current value. Text that does not parse makes Convert throw.
-            if (String.IsNullOrEmpty(data))
+            // "0" (a char[] text stays empty), and a Boolean is true when the text contains "On".
+            // DateTime and unknown object types keep their current value. Text that does not parse
+            // makes Convert throw.
+            if (String.IsNullOrEmpty(data) && !(obj is char[]))
                 data = "0";
 
             switch (Type.GetTypeCode(obj.GetType()))
@@ -1936,6 +1937,15 @@ namespace GarbeLor
         /// </summary>
         private void AddSortedTags(object ctrl, TagItem ti)
         {
+            object obj = ti.GetValue();
+            // Text boxes bound to a char array get that array's length as MaxLength; other values
+            // allow 32768 characters.
+            int maxLength = (obj != null && obj is char[]) ? ((char[])obj).Length : 32768;
+            if ( ctrl is TextBox )
+                ((TextBox)ctrl).MaxLength = maxLength;
+            else if (ctrl is ToolStripTextBox)
+                ((ToolStripTextBox)ctrl).MaxLength = maxLength;
+
             foreach (TagGroup st in tagGroups)
             {
                 if (st.GroupID == ti.groupID)
@@ -1947,15 +1957,6 @@ namespace GarbeLor
                 }
             }
             tagGroups.Add(new TagGroup(ti, ctrl));
-
-            object obj = ti.GetValue();
-            // Text boxes bound to a char array get that array's length as MaxLength; other values
-            // allow 32768 characters.
-            int maxLength = (obj != null && obj is char[]) ? ((char[])obj).Length : 32768;
-            if ( ctrl is TextBox )
-                ((TextBox)ctrl).MaxLength = maxLength;
-            else if (ctrl is ToolStripTextBox)
-                ((ToolStripTextBox)ctrl).MaxLength = maxLength;
         }
 
         /**
