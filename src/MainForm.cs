@@ -1814,8 +1814,9 @@ namespace GarbeLor
         private static object Collect(string data, object obj)
         {
             // Parses control text back into the type of the current value. Empty text counts as
-            // "0", and a Boolean is true when the text contains "On". DateTime and unknown object
-            // types keep their current value. Text that does not parse makes Convert throw.
+            // "0" (a char[] text stays empty), and a Boolean is true when the text contains "On".
+            // DateTime and unknown object types keep their current value. Text that does not parse
+            // makes Convert throw.
             if (String.IsNullOrEmpty(data) && !(obj is char[]))
                 data = "0";
 
