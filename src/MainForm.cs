@@ -1392,7 +1392,9 @@ namespace GarbeLor
         private void toolStripButtonHelp_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Help;
-            this.Capture = true;
+            // The tool bar lets go of the mouse once the click ends, which would drop a capture
+            // taken here, so the capture is taken after that.
+            BeginInvoke(new MethodInvoker(delegate { this.Capture = true; }));
         }
 
         /// <summary>
@@ -2084,6 +2086,12 @@ namespace GarbeLor
             foreach (TagGroup st in tagGroups)
                 foreach (object obj in st.Items)
                     ReadControl(obj);
+
+            // Controls of other views bound to the same fields, such as the Archive View's
+            // column headers, then show what was collected.
+            isUpdate = true;
+            UpdateControls();
+            isUpdate = false;
         }
 
         /**

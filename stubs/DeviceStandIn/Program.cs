@@ -82,7 +82,7 @@ namespace DeviceStandIn
                 return Fail(e.Message);
             }
 
-            Console.WriteLine("Stand-in for the Mibedor H2S Analyzer (the real unit can't be had), identity \"{0}{1}\", name \"{2}\".",
+            Console.WriteLine("Stand-in for the gas analyzer (the real unit can't be had), identity \"{0}{1}\", name \"{2}\".",
                 DeviceStandIn.IdentityPrefix, revision, name);
             Console.WriteLine("Listening on {0}:{1} (TCP link) and {0}:{2} (UDP discovery); archive record every {3}.",
                 address, port, DeviceStandIn.DiscoveryPort, archiveInterval > 0 ? archiveInterval + " s" : "never (off)");

@@ -138,5 +138,26 @@ namespace GarbeLor.Tests
             Assert.Equal(new System.Drawing.Size(900, 700), again.Size);
             again.Close();
         }
+
+        [Fact]
+        public void HelpModeShowsTheHoveredFieldsHelpText()
+        {
+            MainForm form = Ui.NewMainForm();
+            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
+            DummyViewControl scan = Ui.Get<DummyViewControl>(form, "dummyViewControl1");
+            Control rra = Ui.Get<TableLayoutPanel>(scan, "tableLayoutPanel4").GetControlFromPosition(1, 1);
+
+            // A real click, since the tool bar's own handling of it is part of the job.
+            ToolStripItem help = Ui.Get<ToolStripItem>(form, "toolStripButtonHelp");
+            System.Drawing.Point at = help.Owner.PointToScreen(new System.Drawing.Point(help.Bounds.X + 4, help.Bounds.Y + 4));
+            System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)).WaitForExit();
+            Ui.Pump(300);
+            Cursor.Position = rra.PointToScreen(new System.Drawing.Point(5, 5));
+
+            Form tip = Ui.Get<Form>(form, "textBoxToolTip");
+            Assert.True(Ui.PumpUntil(() => tip.Visible, 2000));
+            Assert.Equal("RRA Current Value", tip.Controls[0].Text);
+            form.Close();
+        }
     }
 }
