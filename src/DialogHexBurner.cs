@@ -839,7 +839,7 @@ namespace GarbeLor
 			switch (code)
 			{
 			case 0:
-				InitializeProgrammingStage(secondaryProgramming.Length);
+				InitializeProgrammingStage(MaxHexSize);
 				// Set after InitializeProgrammingStage, which resets the index to 0. The device is
 				// read from offset 3072, and the bytes below that keep the values parsed from the
 				// resource.
