@@ -11,10 +11,6 @@ namespace GarbeLor.Tests
 {
     public class ArchiveModbusTests
     {
-        private static Device.Device DeviceOf(MainForm form)
-        {
-            return Ui.Get<Device.Device>(form, "device");
-        }
 
         private static VAR_ATTRIBUTE Item(IDeviceDb load, string name)
         {
@@ -27,11 +23,9 @@ namespace GarbeLor.Tests
         /// </summary>
         private static MainForm LogonWithArchiveVariables(string address)
         {
-            MainForm form = Ui.NewMainForm();
-            Link.SelectUnit(form, address);
-            Link.Enable(form);
+            MainForm form = Link.LoggedOnForm(address);
             Ui.Click(form, "switchViewToolStripMenuItem");
-            IDeviceDb load = DeviceOf(form).ActiveLoad;
+            IDeviceDb load = Ui.DeviceOf(form).ActiveLoad;
             ARCHIVE_SETUP setup = (ARCHIVE_SETUP)load.GetSection(VARACCESS.PARAMARCH);
             setup.variable[0] = Item(load, "Board Temp. Deg. C");
             setup.variable[1] = Item(load, "RRA Current Value");
@@ -128,7 +122,7 @@ namespace GarbeLor.Tests
             List<string> messages = Ui.Answering(() => Ui.Click(view, "toolStripButtonCollect"));
             Assert.Equal(new[] { "There are no valid items to collect from the device" }, messages);
 
-            IDeviceDb load = DeviceOf(form).ActiveLoad;
+            IDeviceDb load = Ui.DeviceOf(form).ActiveLoad;
             ((ARCHIVE_SETUP)load.GetSection(VARACCESS.PARAMARCH)).variable[0] = Item(load, "RRA Current Value");
             Ui.Call(form, "DeviceToView");
             Ui.Get<ToolStripTextBox>(view, "toolStripTextBoxCountRecords").Text = "ten";
@@ -180,9 +174,7 @@ namespace GarbeLor.Tests
             string address;
             using (var unit = Link.StartUnit(out address))
             {
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
+                MainForm form = Link.LoggedOnForm(address);
                 Ui.Click(form, "switchViewToolStripMenuItem");
                 Ui.Click(form, "toolStripButtonTabModbus");
                 ModbusSetupView view = (ModbusSetupView)Ui.Get<ToolStripButton>(form, "toolStripButtonTabModbus").Tag;

@@ -13,25 +13,6 @@ namespace GarbeLor.Tests
         /// Runs handle once on the first open form of type T, from a timer, so it also reaches a
         /// dialog shown with ShowDialog.
         /// </summary>
-        private static void WhenOpen<T>(Action<T> handle) where T : Form
-        {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T)
-                    {
-                        timer.Stop();
-                        timer.Dispose();
-                        handle((T)f);
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
 
         private static void Press(Form dialog, string button)
         {
@@ -54,7 +35,7 @@ namespace GarbeLor.Tests
             MainForm form = Ui.NewMainForm();
             List<string> rows = new List<string>();
             int rowsAfterBadFile = -1;
-            WhenOpen<FormFileCompare>(dlg =>
+            Ui.WhenOpen<FormFileCompare>(dlg =>
             {
                 Press(dlg, "buttonFirstFile");
                 Press(dlg, "buttonSecondFile");
@@ -92,7 +73,7 @@ namespace GarbeLor.Tests
         public void AutoFileNamingSwitchesTheSetting()
         {
             MainForm form = Ui.NewMainForm();
-            WhenOpen<FormAutoFileNaming>(dlg =>
+            Ui.WhenOpen<FormAutoFileNaming>(dlg =>
             {
                 Ui.Get<CheckBox>(dlg, "checkBoxEnabled").Checked = true;
                 Press(dlg, "buttonOK");
@@ -109,11 +90,9 @@ namespace GarbeLor.Tests
             string address;
             using (var unit = Link.StartUnit(out address))
             {
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
-                IDeviceDb load = Ui.Get<Device.Device>(form, "device").ActiveLoad;
-                WhenOpen<FormEditDeviceName>(dlg =>
+                MainForm form = Link.LoggedOnForm(address);
+                IDeviceDb load = Ui.DeviceOf(form).ActiveLoad;
+                Ui.WhenOpen<FormEditDeviceName>(dlg =>
                 {
                     Ui.Get<TextBox>(dlg, "textBoxName").Text = " Plant 3: Line/2 ";
                     Press(dlg, "buttonOK");
@@ -123,7 +102,7 @@ namespace GarbeLor.Tests
                 Assert.Equal("Plant 3_ Line_2", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceName").Text);
                 Assert.Equal("Plant 3_ Line_2\0", System.Text.Encoding.ASCII.GetString(unit.Memory(1), 0, 16));
 
-                WhenOpen<FormEditDeviceName>(dlg =>
+                Ui.WhenOpen<FormEditDeviceName>(dlg =>
                 {
                     Ui.Get<TextBox>(dlg, "textBoxName").Text = "  ";
                     Press(dlg, "buttonOK");

@@ -28,9 +28,7 @@ namespace GarbeLor.Tests
             using (var unit = Link.StartUnit(out address))
             {
                 unit.Memory(PARAMSYS)[1] = 14; // rolloverTime
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
+                MainForm form = Link.LoggedOnForm(address);
                 byte[] settings = (byte[])unit.Memory(PARAMSYS).Clone();
                 string saved = Path.Combine(Ui.ProgramFolder, "SavedConfig.burn");
                 File.Delete(saved);
@@ -57,7 +55,7 @@ namespace GarbeLor.Tests
                 dlg.Close();
 
                 Assert.Empty(Ui.Answering(() => Ui.Click(form, "toolStripButtonLogon")));
-                Assert.Equal(14, ((SYSTEM_PARAMADVANCED)Ui.Get<Device.Device>(form, "device").ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime);
+                Assert.Equal(14, ((SYSTEM_PARAMADVANCED)Ui.DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime);
                 Assert.Equal(settings, unit.Memory(PARAMSYS));
                 form.Close();
             }

@@ -21,18 +21,6 @@ namespace GarbeLor.Tests
             Path.Combine(Ui.ProgramFolder, "MTL.key"),
         };
 
-        private static MainForm NewFormWithLoad()
-        {
-            MainForm form = Ui.NewMainForm();
-            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
-            return form;
-        }
-
-        private static T ViewOf<T>(MainForm form, string tab)
-        {
-            return (T)Ui.Get<ToolStripButton>(form, tab).Tag;
-        }
-
         [Fact]
         public void WithoutAKeyBothTabsStayHiddenInTheFactoryView()
         {
@@ -49,8 +37,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void TheChartShowsTheTrendAPollBringsAndKeepsOneSampleForIt()
         {
-            MainForm form = NewFormWithLoad();
-            ProcessChartView chart = ViewOf<ProcessChartView>(form, "toolStripButtonTabChart");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            ProcessChartView chart = Ui.ViewOf<ProcessChartView>(form, "toolStripButtonTabChart");
 
             SYSTEM_TREND polled = new SYSTEM_TREND();
             polled.StreamData[1].cv = 12.5f;
@@ -75,8 +63,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void MTLSetupSaysSoWhenTheUnitIsOfflineOrTheHexIsShort()
         {
-            MainForm form = NewFormWithLoad();
-            MTLSetupView mtl = ViewOf<MTLSetupView>(form, "toolStripButtonTabMTL");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            MTLSetupView mtl = Ui.ViewOf<MTLSetupView>(form, "toolStripButtonTabMTL");
             TextBox hex = Ui.Get<TextBox>(mtl, "textBoxHex");
 
             List<string> read = Ui.Answering(() => Ui.Click(mtl, "toolStripButtonRead"));
@@ -97,9 +85,7 @@ namespace GarbeLor.Tests
             string address;
             using (var unit = Link.StartUnit(out address))
             {
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
+                MainForm form = Link.LoggedOnForm(address);
                 MTLSetupView mtl = (MTLSetupView)Ui.Get<ToolStripButton>(form, "toolStripButtonTabMTL").Tag;
                 TextBox hex = Ui.Get<TextBox>(mtl, "textBoxHex");
                 byte[] pattern = Enumerable.Range(0, 256).Select(i => (byte)(i ^ 0x5A)).ToArray();

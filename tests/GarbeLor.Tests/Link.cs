@@ -40,6 +40,17 @@ namespace GarbeLor.Tests
         }
 
         /// <summary>
+        /// A main window logged on to the unit at address.
+        /// </summary>
+        public static MainForm LoggedOnForm(string address)
+        {
+            MainForm form = Ui.NewMainForm();
+            SelectUnit(form, address);
+            Enable(form);
+            return form;
+        }
+
+        /// <summary>
         /// Enables the selected port; with Logon On Port Enable on, this logs on. Returns the
         /// messages shown.
         /// </summary>

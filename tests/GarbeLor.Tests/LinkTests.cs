@@ -16,11 +16,6 @@ namespace GarbeLor.Tests
         private const int PARAMCOMM = 5;
         private const int EEROM = 12;
 
-        private static Device.Device DeviceOf(MainForm form)
-        {
-            return Ui.Get<Device.Device>(form, "device");
-        }
-
         [Fact]
         public void AddNetworkDeviceListsTheUnitAndRefusesABadAddress()
         {
@@ -62,7 +57,7 @@ namespace GarbeLor.Tests
                 Link.SelectUnit(form, address);
                 Assert.Empty(Link.Enable(form));
 
-                Device.Device device = DeviceOf(form);
+                Device.Device device = Ui.DeviceOf(form);
                 Assert.Equal("Rev. 8.5 - 8.6", device.ActiveLoad.GetRange());
                 Assert.Equal("Stand-in Analyzer", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceName").Text);
                 Assert.Equal("Rev. 8.6", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceRevision").Text);
@@ -83,9 +78,7 @@ namespace GarbeLor.Tests
             string address;
             using (var unit = Link.StartUnit(out address))
             {
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
+                MainForm form = Link.LoggedOnForm(address);
                 Ui.Click(form, "switchViewToolStripMenuItem");
 
                 ModbusSetupView modbus = (ModbusSetupView)Ui.Get<ToolStripButton>(form, "toolStripButtonTabModbus").Tag;
@@ -94,9 +87,9 @@ namespace GarbeLor.Tests
                 Assert.Empty(Ui.Answering(() => Ui.Click(form, "toolStripButtonApplyChanges")));
                 Assert.Equal(17, unit.Memory(PARAMCOMM)[0]);
 
-                ((MODBUS_INFO)DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMCOMM)).address = 0;
+                ((MODBUS_INFO)Ui.DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMCOMM)).address = 0;
                 Ui.Answering(() => Ui.Click(form, "toolStripButtonLogon"));
-                Assert.Equal(17, ((MODBUS_INFO)DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMCOMM)).address);
+                Assert.Equal(17, ((MODBUS_INFO)Ui.DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMCOMM)).address);
                 Assert.Equal("17", Ui.Get<ToolStripTextBox>(modbus, "toolStripTextBoxAddress").Text);
                 form.Close();
             }
@@ -108,9 +101,7 @@ namespace GarbeLor.Tests
             string address;
             using (var unit = Link.StartUnit(out address, "RESULT:8=12.5"))
             {
-                MainForm form = Ui.NewMainForm();
-                Link.SelectUnit(form, address);
-                Link.Enable(form);
+                MainForm form = Link.LoggedOnForm(address);
                 DummyViewControl scan = Ui.Get<DummyViewControl>(form, "dummyViewControl1");
                 Label clock = Ui.Get<Label>(scan, "labelDateTime");
                 Control rra = Ui.Get<TableLayoutPanel>(scan, "tableLayoutPanel4").GetControlFromPosition(1, 1);
@@ -126,7 +117,7 @@ namespace GarbeLor.Tests
                 Assert.Equal("Start Polling", start.Text);
 
                 Ui.Click(form, "toolStripButtonSerialDisable");
-                Assert.False(Ui.Get<CommunicationsServer>(form, "comm").CommManager.IsOnline(DeviceOf(form)));
+                Assert.False(Ui.Get<CommunicationsServer>(form, "comm").CommManager.IsOnline(Ui.DeviceOf(form)));
                 form.Close();
             }
         }
@@ -142,7 +133,7 @@ namespace GarbeLor.Tests
                 Assert.Equal("7", Ui.Get<CommunicationsServer>(form, "comm").LocalAddress);
                 Link.SelectUnit(form, address);
                 Assert.Equal(new[] { "No response from the device" }, Link.Enable(form));
-                Assert.Null(DeviceOf(form).ActiveLoad);
+                Assert.Null(Ui.DeviceOf(form).ActiveLoad);
                 form.Close();
             }
         }

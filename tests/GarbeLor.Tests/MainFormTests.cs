@@ -9,10 +9,6 @@ namespace GarbeLor.Tests
 {
     public class MainFormTests
     {
-        private static Device.Device DeviceOf(MainForm form)
-        {
-            return Ui.Get<Device.Device>(form, "device");
-        }
 
         [Fact]
         public void StartsWithMenusToolBarsAndTheScanPage()
@@ -32,7 +28,7 @@ namespace GarbeLor.Tests
             string file = Ui.TempFile();
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), file);
 
-            Device.Device device = DeviceOf(form);
+            Device.Device device = Ui.DeviceOf(form);
             Assert.Equal(device.Items[device.Items.Count - 1].GetRange(), device.ActiveLoad.GetRange());
             Assert.Contains(Path.GetFileNameWithoutExtension(file), form.Text);
             form.Close();
@@ -42,7 +38,7 @@ namespace GarbeLor.Tests
         public void SaveAsCloseAndOpenBringTheFileBackWithItsRevision()
         {
             MainForm form = Ui.NewMainForm();
-            Device.Device device = DeviceOf(form);
+            Device.Device device = Ui.DeviceOf(form);
             string file = Ui.TempFile();
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), file);
             ((SYSTEM_PARAMADVANCED)device.ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime = 5;
@@ -75,7 +71,7 @@ namespace GarbeLor.Tests
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
             Ui.Answering(() => Ui.Click(form, "archiveSetupToolStripMenuItem"), file);
 
-            IDeviceDb load = DeviceOf(form).ActiveLoad;
+            IDeviceDb load = Ui.DeviceOf(form).ActiveLoad;
             Assert.Equal(9, ((ARCHIVE_SETUP)load.GetSection(VARACCESS.PARAMARCH)).hourOfDay);
             Assert.Equal(0, ((SYSTEM_PARAMADVANCED)load.GetSection(VARACCESS.PARAMSYS)).rolloverTime);
             Assert.Contains("*", form.Text);
@@ -87,7 +83,7 @@ namespace GarbeLor.Tests
         {
             MainForm form = Ui.NewMainForm();
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
-            ((SYSTEM_PARAMADVANCED)DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime = 6;
+            ((SYSTEM_PARAMADVANCED)Ui.DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime = 6;
 
             ToolStripMenuItem export = Ui.Get<ToolStripMenuItem>(form, "exportAsToolStripMenuItem");
             ToolStripItem rev70 = null;

@@ -45,22 +45,6 @@ namespace GarbeLor.Tests
             Assert.True(Ui.PumpUntil(() => PortEntries(form).Contains(expected), 6000), string.Join(",", PortEntries(form)));
         }
 
-        private static void WhenOpen<T>(Action<T> handle) where T : Form
-        {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                T open = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (open != null)
-                {
-                    timer.Dispose();
-                    handle(open);
-                }
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void ScanListsTheUnitWhichStaysListedAfterARestartAndLogsOn()
         {
@@ -92,7 +76,7 @@ namespace GarbeLor.Tests
                 ToolStripComboBox ports = Ui.Get<ToolStripComboBox>(form, "toolStripComboBoxPorts");
                 ports.SelectedIndex = ports.FindStringExact("Stand-in Analyzer://" + address);
 
-                WhenOpen<FormNetDeviceConfig>(dlg =>
+                Ui.WhenOpen<FormNetDeviceConfig>(dlg =>
                 {
                     Ui.Get<TextBox>(dlg, "textBoxDeviceName").Text = "Kiln 4";
                     Ui.Get<TextBox>(dlg, "textBoxGateway").Text = "10.0.0.x";
@@ -125,7 +109,7 @@ namespace GarbeLor.Tests
                 ports.SelectedIndex = ports.FindStringExact("Stand-in Analyzer://" + address);
                 Link.Enable(form);
 
-                WhenOpen<FormEditDeviceName>(dlg =>
+                Ui.WhenOpen<FormEditDeviceName>(dlg =>
                 {
                     Ui.Get<TextBox>(dlg, "textBoxName").Text = "Boiler";
                     Ui.Get<Button>(dlg, "buttonOK").PerformClick();

@@ -13,28 +13,17 @@ namespace GarbeLor.Tests
     /// </summary>
     public class SettingsViewsTests
     {
-        private static MainForm NewLoad()
-        {
-            MainForm form = Ui.NewMainForm();
-            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
-            return form;
-        }
-
-        private static T View<T>(MainForm form, string tabButton)
-        {
-            return (T)Ui.Get<ToolStripButton>(form, tabButton).Tag;
-        }
 
         private static SYSTEM_PARAMADVANCED Sys(MainForm form)
         {
-            return (SYSTEM_PARAMADVANCED)Ui.Get<Device.Device>(form, "device").ActiveLoad.GetSection(VARACCESS.PARAMSYS);
+            return (SYSTEM_PARAMADVANCED)Ui.DeviceOf(form).ActiveLoad.GetSection(VARACCESS.PARAMSYS);
         }
 
         [Fact]
         public void ApplicationEditsReachTheSectionAndComeBack()
         {
-            MainForm form = NewLoad();
-            ApplicationViewControl view = View<ApplicationViewControl>(form, "toolStripButtonTabApplication");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            ApplicationViewControl view = Ui.ViewOf<ApplicationViewControl>(form, "toolStripButtonTabApplication");
             DiscreteInputPageControl[] inputs = Ui.Get<DiscreteInputPageControl[]>(view, "inputPages");
             SYSTEM_PARAMADVANCED sys = Sys(form);
 
@@ -59,8 +48,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void StreamEditsReachTheSectionAndComeBack()
         {
-            MainForm form = NewLoad();
-            StreamPageControl[] pages = Ui.Get<StreamPageControl[]>(View<StreamViewControl>(form, "toolStripButtonTabStream"), "pages");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            StreamPageControl[] pages = Ui.Get<StreamPageControl[]>(Ui.ViewOf<StreamViewControl>(form, "toolStripButtonTabStream"), "pages");
             SYSTEM_PARAMADVANCED sys = Sys(form);
 
             Ui.Get<TextBox>(pages[3], "textBoxCalGasValue").Text = "12.5";
@@ -81,8 +70,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void AlarmEditsReachTheSectionAndComeBack()
         {
-            MainForm form = NewLoad();
-            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(View<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[3];
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(Ui.ViewOf<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[3];
             AlarmSetPointControl setPoint = Ui.Get<AlarmSetPointControl>(alarm, "alarmSetPointControl2");
             SYSTEM_PARAMADVANCED sys = Sys(form);
 
@@ -90,7 +79,7 @@ namespace GarbeLor.Tests
             Ui.Get<CheckBox>(setPoint, "checkBoxEnable").Checked = true;
             Ui.Get<TextBox>(setPoint, "textBoxSetpoint").Text = "7.5";
             Ui.Call(form, "ViewToDevice");
-            Assert.Equal(Ui.Get<Device.Device>(form, "device").ActiveLoad.Items[2].Va, sys.alarm[3].variable);
+            Assert.Equal(Ui.DeviceOf(form).ActiveLoad.Items[2].Va, sys.alarm[3].variable);
             Assert.True(sys.alarm[3].enableBits[1]);
             Assert.Equal(7.5f, sys.alarm[3].dat[1].setpoint);
 
@@ -104,8 +93,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void TextFieldsTakeNoMoreThanTheFieldHoldsAndMayBeLeftEmpty()
         {
-            MainForm form = NewLoad();
-            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(View<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[0];
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            AlarmPageControl alarm = Ui.Get<AlarmPageControl[]>(Ui.ViewOf<AlarmViewControl>(form, "toolStripButtonTabAlarm"), "pages")[0];
             TextBox desc = Ui.Get<TextBox>(Ui.Get<AlarmSetPointControl>(alarm, "alarmSetPointControl1"), "textBoxDesc");
             Assert.Equal(8, desc.MaxLength);
 
@@ -122,15 +111,15 @@ namespace GarbeLor.Tests
             Device.Device source = new Device.Device();
             source.FileSave(file, source.DeviceCreate("Rev. 5.0"));
 
-            MainForm form = NewLoad();
-            ApplicationViewControl app = View<ApplicationViewControl>(form, "toolStripButtonTabApplication");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            ApplicationViewControl app = Ui.ViewOf<ApplicationViewControl>(form, "toolStripButtonTabApplication");
             TableLayoutPanel outputs = Ui.Get<TableLayoutPanel>(app, "tableLayoutPanelOutputs");
             DiscreteInputPageControl bypass = Ui.Get<DiscreteInputPageControl[]>(app, "inputPages")[4];
-            StreamPageControl stream = Ui.Get<StreamPageControl[]>(View<StreamViewControl>(form, "toolStripButtonTabStream"), "pages")[0];
+            StreamPageControl stream = Ui.Get<StreamPageControl[]>(Ui.ViewOf<StreamViewControl>(form, "toolStripButtonTabStream"), "pages")[0];
             UserControlActivationEvent fifth = Ui.Get<UserControlActivationEvent>(stream, "userControlActivationEvent5");
 
             Ui.Answering(() => Ui.Click(form, "fileOpenToolStripMenuItem"), file);
-            Assert.Equal("Rev. 5.0", Ui.Get<Device.Device>(form, "device").ActiveLoad.GetRange());
+            Assert.Equal("Rev. 5.0", Ui.DeviceOf(form).ActiveLoad.GetRange());
             Assert.True(Ui.Get<TextBox>(app, "textBoxRolloverTime").Enabled);
             Assert.False(Ui.Get<TextBox>(app, "textBoxSecondaryRraTicks").Enabled);
             Assert.False(Ui.Get<Label>(app, "labelSecondaryRraTicks").Enabled);
@@ -152,28 +141,38 @@ namespace GarbeLor.Tests
         [Fact]
         public void EveryFieldTheTabsBindHasAHelpString()
         {
-            MainForm form = NewLoad();
+            MainForm form = Ui.NewMainFormWithNewLoad();
             List<string> missing = new List<string>();
-            foreach (string tab in new[] { "toolStripButtonTabApplication", "toolStripButtonTabStream", "toolStripButtonTabAlarm" })
-                CollectMissingHelp(View<Control>(form, tab), missing);
+            CollectMissingHelp(Ui.Get<Control>(form, "dummyViewControl1"), missing);
+            foreach (ToolStripItem tab in Ui.Get<ToolStrip>(form, "toolStripTabPage").Items)
+                if (tab.Tag is Control)
+                    CollectMissingHelp((Control)tab.Tag, missing);
             Assert.Empty(missing);
             form.Close();
         }
+
+        private static readonly ResourceManager Help = new ResourceManager("GarbeLor.Properties.Resources", typeof(MainForm).Assembly);
 
         /// <summary>
         /// Builds the key as MainForm.hoverTimer_Tick does.
         /// </summary>
         private static void CollectMissingHelp(Control parent, List<string> missing)
         {
-            ResourceManager help = new ResourceManager("GarbeLor.Properties.Resources", typeof(MainForm).Assembly);
-            if ((parent.Tag is TagItem) && (((TagItem)parent.Tag).fi != null))
+            List<object> tags = new List<object> { parent.Tag };
+            if (parent is ToolStrip)
+                foreach (ToolStripItem item in ((ToolStrip)parent).Items)
+                    tags.Add(item.Tag);
+            foreach (object tag in tags)
             {
-                TagItem ti = (TagItem)parent.Tag;
-                string key = ti.fi.Name;
-                if ((ti.parent is CALCULATION_PARAM) || (ti.parent is SEQ_EVENT))
-                    key = ti.parent.GetType().Name + key;
-                if (string.IsNullOrEmpty(help.GetString(key)) && !missing.Contains(key))
-                    missing.Add(key);
+                if ((tag is TagItem) && (((TagItem)tag).fi != null))
+                {
+                    TagItem ti = (TagItem)tag;
+                    string key = ti.fi.Name;
+                    if ((ti.parent is CALCULATION_PARAM) || (ti.parent is PID) || (ti.parent is SEQ_EVENT))
+                        key = ti.parent.GetType().Name + key;
+                    if (string.IsNullOrEmpty(Help.GetString(key)) && !missing.Contains(key))
+                        missing.Add(key);
+                }
             }
             foreach (Control ctrl in parent.Controls)
                 CollectMissingHelp(ctrl, missing);

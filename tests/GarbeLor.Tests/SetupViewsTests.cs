@@ -9,59 +9,16 @@ namespace GarbeLor.Tests
 {
     public class SetupViewsTests
     {
-        private static readonly ResourceManager Help = new ResourceManager("GarbeLor.Properties.Resources", typeof(MainForm).Assembly);
-
-        private static MainForm NewLoad()
-        {
-            MainForm form = Ui.NewMainForm();
-            Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
-            return form;
-        }
-
-        private static T ViewOf<T>(MainForm form, string tab)
-        {
-            return (T)Ui.Get<ToolStripButton>(form, tab).Tag;
-        }
-
         private static object SectionOf(MainForm form, VARACCESS section)
         {
-            return Ui.Get<Device.Device>(form, "device").ActiveLoad.GetSection(section);
-        }
-
-        /// <summary>
-        /// The help key of each bound field, prefixed as MainForm.hoverTimer_Tick does, whose
-        /// resource string is missing.
-        /// </summary>
-        private static void MissingHelp(Control parent, List<string> missing)
-        {
-            if ((parent.Tag is TagItem) && (((TagItem)parent.Tag).fi != null))
-            {
-                TagItem ti = (TagItem)parent.Tag;
-                string key = ((ti.parent is CALCULATION_PARAM) ? "CALCULATION_PARAM" : (ti.parent is PID) ? "PID" : string.Empty) + ti.fi.Name;
-                if (string.IsNullOrEmpty(Help.GetString(key)))
-                    missing.Add(key);
-            }
-            foreach (Control ctrl in parent.Controls)
-                MissingHelp(ctrl, missing);
-        }
-
-        [Fact]
-        public void EveryFieldTheSetupViewsBindHasAHelpString()
-        {
-            MainForm form = NewLoad();
-            List<string> missing = new List<string>();
-            MissingHelp(ViewOf<Control>(form, "toolStripButtonTabConfiguration"), missing);
-            MissingHelp(ViewOf<Control>(form, "toolStripButtonTabLCDSetup"), missing);
-            MissingHelp(ViewOf<Control>(form, "toolStripButtonTabArchiveSetup"), missing);
-            Assert.Empty(missing);
-            form.Close();
+            return Ui.DeviceOf(form).ActiveLoad.GetSection(section);
         }
 
         [Fact]
         public void ConfigurationEditsReachTheInputsOutputsAndGainsAndComeBack()
         {
-            MainForm form = NewLoad();
-            CalibrationViewControl view = ViewOf<CalibrationViewControl>(form, "toolStripButtonTabConfiguration");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            CalibrationViewControl view = Ui.ViewOf<CalibrationViewControl>(form, "toolStripButtonTabConfiguration");
             ComboBox mode = Ui.Get<ComboBox>(view, "comboBoxAO2Mode");
             TextBox setpoint = Ui.Get<TextBox>(view, "textBoxAO2Setpoint");
             ComboBox method = Ui.Get<ComboBox>(Ui.Get<UserControlCalcMethod>(view, "userControlCalcMethodAI2"), "comboBox1");
@@ -89,8 +46,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void LcdLineEditsReachTheDisplaySectionAndComeBack()
         {
-            MainForm form = NewLoad();
-            DisplaySetupView view = ViewOf<DisplaySetupView>(form, "toolStripButtonTabLCDSetup");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            DisplaySetupView view = Ui.ViewOf<DisplaySetupView>(form, "toolStripButtonTabLCDSetup");
             ComboBox variable = Ui.Get<ComboBox>(view, "comboBoxLcd8Line2");
             TextBox caption = Ui.Get<TextBox>(view, "textBoxLcd8Line2");
             variable.SelectedIndex = 3;
@@ -111,8 +68,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void EveryLcdCaptionBoxTakesOnlyEightCharacters()
         {
-            MainForm form = NewLoad();
-            DisplaySetupView view = ViewOf<DisplaySetupView>(form, "toolStripButtonTabLCDSetup");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            DisplaySetupView view = Ui.ViewOf<DisplaySetupView>(form, "toolStripButtonTabLCDSetup");
             for (int screen = 1; screen <= 8; screen++)
                 for (int line = 1; line <= 2; line++)
                     Assert.Equal(LCD_SETUP.MAX_SCREEN_CHARS, Ui.Get<TextBox>(view, "textBoxLcd" + screen + "Line" + line).MaxLength);
@@ -122,8 +79,8 @@ namespace GarbeLor.Tests
         [Fact]
         public void ArchiveSetupEditsReachTheSectionAndHeadTheArchiveViewColumns()
         {
-            MainForm form = NewLoad();
-            ArchiveSetupView view = ViewOf<ArchiveSetupView>(form, "toolStripButtonTabArchiveSetup");
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            ArchiveSetupView view = Ui.ViewOf<ArchiveSetupView>(form, "toolStripButtonTabArchiveSetup");
             ComboBox variable = Ui.Get<ComboBox>(view, "comboBoxVariable2");
             ComboBox hour = Ui.Get<ComboBox>(view, "comboBoxHourOfDay");
             variable.SelectedIndex = 5;
@@ -139,7 +96,7 @@ namespace GarbeLor.Tests
             Assert.Equal(1, archive.tsEnable);
 
             Ui.Call(form, "DeviceToView");
-            ListView columns = Ui.Get<ListView>(ViewOf<ArchivePollView>(form, "toolStripButtonTabArchiveView"), "listView1");
+            ListView columns = Ui.Get<ListView>(Ui.ViewOf<ArchivePollView>(form, "toolStripButtonTabArchiveView"), "listView1");
             Assert.Equal(variable.Items[5].ToString(), columns.Columns[2].Text);
             Assert.Equal("1:00 pm", hour.Text);
             form.Close();

@@ -39,6 +39,51 @@ namespace GarbeLor.Tests
             return form;
         }
 
+        /// <summary>
+        /// A main window with a configuration started by File > New.
+        /// </summary>
+        public static MainForm NewMainFormWithNewLoad()
+        {
+            MainForm form = NewMainForm();
+            Answering(() => Click(form, "fileNewToolStripMenuItem"), TempFile());
+            return form;
+        }
+
+        public static Device.Device DeviceOf(MainForm form)
+        {
+            return Get<Device.Device>(form, "device");
+        }
+
+        /// <summary>
+        /// The view a tab button shows.
+        /// </summary>
+        public static T ViewOf<T>(MainForm form, string tabButton)
+        {
+            return (T)Get<ToolStripButton>(form, tabButton).Tag;
+        }
+
+        /// <summary>
+        /// Works a form of type T, such as a modal dialog, once it is open.
+        /// </summary>
+        public static void WhenOpen<T>(Action<T> handle) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T)
+                    {
+                        timer.Dispose();
+                        handle((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Any).Invoke(target, args);
