@@ -94,10 +94,10 @@ namespace GarbeLor.Tests
             Assert.Equal(13, archive.hourOfDay);
             Assert.Equal(15, archive.storageInterval);
             Assert.Equal(1, archive.tsEnable);
-
-            Ui.Call(form, "DeviceToView");
             ListView columns = Ui.Get<ListView>(Ui.ViewOf<ArchivePollView>(form, "toolStripButtonTabArchiveView"), "listView1");
             Assert.Equal(variable.Items[5].ToString(), columns.Columns[2].Text);
+
+            Ui.Call(form, "DeviceToView");
             Assert.Equal("1:00 pm", hour.Text);
             form.Close();
         }
