@@ -17,6 +17,7 @@ namespace GarbeLor
         {
             this.labelProductName = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
+            this.labelCopyright = new System.Windows.Forms.Label();
             this.labelRevisions = new System.Windows.Forms.Label();
             this.listBoxRevisions = new System.Windows.Forms.ListBox();
             this.buttonOK = new System.Windows.Forms.Button();
@@ -38,10 +39,18 @@ namespace GarbeLor
             this.labelVersion.Size = new System.Drawing.Size(42, 13);
             this.labelVersion.TabIndex = 1;
             // 
+            // labelCopyright
+            // 
+            this.labelCopyright.AutoSize = true;
+            this.labelCopyright.Location = new System.Drawing.Point(12, 52);
+            this.labelCopyright.Name = "labelCopyright";
+            this.labelCopyright.Size = new System.Drawing.Size(51, 13);
+            this.labelCopyright.TabIndex = 5;
+            // 
             // labelRevisions
             // 
             this.labelRevisions.AutoSize = true;
-            this.labelRevisions.Location = new System.Drawing.Point(12, 60);
+            this.labelRevisions.Location = new System.Drawing.Point(12, 76);
             this.labelRevisions.Name = "labelRevisions";
             this.labelRevisions.Size = new System.Drawing.Size(160, 13);
             this.labelRevisions.TabIndex = 2;
@@ -51,9 +60,9 @@ namespace GarbeLor
             // 
             this.listBoxRevisions.FormattingEnabled = true;
             this.listBoxRevisions.HorizontalScrollbar = true;
-            this.listBoxRevisions.Location = new System.Drawing.Point(12, 78);
+            this.listBoxRevisions.Location = new System.Drawing.Point(12, 94);
             this.listBoxRevisions.Name = "listBoxRevisions";
-            this.listBoxRevisions.Size = new System.Drawing.Size(576, 173);
+            this.listBoxRevisions.Size = new System.Drawing.Size(576, 160);
             this.listBoxRevisions.TabIndex = 3;
             // 
             // buttonOK
@@ -75,6 +84,7 @@ namespace GarbeLor
             this.ClientSize = new System.Drawing.Size(600, 298);
             this.Controls.Add(this.labelProductName);
             this.Controls.Add(this.labelVersion);
+            this.Controls.Add(this.labelCopyright);
             this.Controls.Add(this.labelRevisions);
             this.Controls.Add(this.listBoxRevisions);
             this.Controls.Add(this.buttonOK);
@@ -91,6 +101,7 @@ namespace GarbeLor
 
         private System.Windows.Forms.Label labelProductName;
         private System.Windows.Forms.Label labelVersion;
+        private System.Windows.Forms.Label labelCopyright;
         private System.Windows.Forms.Label labelRevisions;
         private System.Windows.Forms.ListBox listBoxRevisions;
         private System.Windows.Forms.Button buttonOK;

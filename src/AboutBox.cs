@@ -14,6 +14,8 @@ namespace GarbeLor
             this.Text = "About " + name.Name;
             labelProductName.Text = name.Name;
             labelVersion.Text = "Version " + name.Version;
+            labelCopyright.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(typeof(AboutBox).Assembly,
+                typeof(AssemblyCopyrightAttribute))).Copyright;
             listBoxRevisions.Items.AddRange(revisions);
         }
     }

@@ -725,6 +725,7 @@ namespace GarbeLor
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 device.FileNew();
+                toolStripStatusLabelDeviceRevision.Text = device.ActiveLoad.GetRange();
                 ActiveFile = dlg.FileName;
                 DeviceToView();
             }
@@ -2090,7 +2091,8 @@ namespace GarbeLor
             // Controls of other views bound to the same fields, such as the Archive View's
             // column headers, then show what was collected.
             isUpdate = true;
-            UpdateControls();
+            if (device.ActiveLoad != null)
+                UpdateControls();
             isUpdate = false;
         }
 

@@ -22,7 +22,7 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
-        public void FileNewStartsTheNewestLayoutUnderTheChosenName()
+        public void FileNewStartsTheNewestLayoutUnderTheChosenNameAndShowsItsRevision()
         {
             MainForm form = Ui.NewMainForm();
             string file = Ui.TempFile();
@@ -30,6 +30,7 @@ namespace GarbeLor.Tests
 
             Device.Device device = Ui.DeviceOf(form);
             Assert.Equal(device.Items[device.Items.Count - 1].GetRange(), device.ActiveLoad.GetRange());
+            Assert.Equal(device.ActiveLoad.GetRange(), Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceRevision").Text);
             Assert.Contains(Path.GetFileNameWithoutExtension(file), form.Text);
             form.Close();
         }
@@ -54,6 +55,19 @@ namespace GarbeLor.Tests
             Assert.Equal(5, ((SYSTEM_PARAMADVANCED)device.ActiveLoad.GetSection(VARACCESS.PARAMSYS)).rolloverTime);
             Assert.Equal("Rev. 8.5 - 8.6", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelDeviceRevision").Text);
             Assert.Contains(Path.GetFileNameWithoutExtension(file), form.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void SaveAndSaveAsAfterCloseWriteNothing()
+        {
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            Ui.Click(form, "fileCloseToolStripMenuItem");
+
+            string file = Ui.TempFile();
+            Ui.Answering(() => Ui.Click(form, "fileSaveToolStripMenuItem"), file);
+            Ui.Answering(() => Ui.Click(form, "fileSaveAsToolStripMenuItem"), file);
+            Assert.False(File.Exists(file));
             form.Close();
         }
 
