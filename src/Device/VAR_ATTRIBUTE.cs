@@ -181,7 +181,7 @@ namespace GarbeLor.Device
                     return true;
             }
             else if (obj is UInt32)
-                if (this.GetHashCode() == CalcHashCode((uint)obj))
+                if (CalcHashCode(this.key) == CalcHashCode((uint)obj))
                     return true;
             return false;
         }

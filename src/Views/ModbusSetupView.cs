@@ -365,19 +365,18 @@ namespace GarbeLor.Views
         }
 
         /// <summary>
-        /// Linear search across all database items. It matches through VAR_ATTRIBUTE.Equals on a
-        /// value whose only field set is key. It returns null when nothing matches.
+        /// Linear search across all database items. It matches the raw key through
+        /// VAR_ATTRIBUTE.Equals, so the item's display format is not compared. It returns null when
+        /// nothing matches.
         /// </summary>
         private TreeNode FindItem(uint key)
         {
-            VAR_ATTRIBUTE searchVa = new VAR_ATTRIBUTE();
-            searchVa.key = key;
             foreach (TreeNode parent in treeViewDatabase.Nodes)
             {
                 foreach (TreeNode child in parent.Nodes)
                 {
                     BrowsableItem item = (BrowsableItem)child.Tag;
-                    if (searchVa.Equals(item.Va))
+                    if (item.Va.Equals(key))
                     {
                         return child;
                     }

@@ -183,7 +183,10 @@ namespace GarbeLor.Tests
                 Ui.Get<ToolStripComboBox>(view, "toolStripComboBoxProtocol").SelectedIndex = 1;
                 Assert.Equal("[0] IEEE754 Single Precsion Floating Points", alias.Nodes[3].Text);
 
-                TreeNode first = database.Nodes[0].Nodes[0], second = database.Nodes[1].Nodes[0];
+                // An item with a display format, and not the first Stream Data item that an unknown
+                // key is shown as.
+                TreeNode first = database.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).First(n => n.Text == "mV @ Auto-Zero");
+                TreeNode second = database.Nodes[1].Nodes[0];
                 Drop(view, first, alias.Nodes[3]);
                 Drop(view, second, alias.Nodes[3].Nodes[0]);
                 Drop(view, first, alias.Nodes[1]);

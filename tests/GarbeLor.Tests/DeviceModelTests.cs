@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using GarbeLor;
 using GarbeLor.Device;
 using GarbeLor.Views;
@@ -33,13 +34,17 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
-        public void ExportCarriesARuntimeValueByNameIntoAnotherLayout()
+        public void ExportCarriesARuntimeValueAndArchiveAndDisplayVariablesByNameIntoAnotherLayout()
         {
             Device.Device device = new Device.Device();
             device.FileNew();
             SYSTEM_PARAMADVANCED sys = (SYSTEM_PARAMADVANCED)device.ActiveLoad.GetSection(VARACCESS.PARAMSYS);
             sys.sc[1].calGasValue = 4.75f;
             sys.rolloverTime = 7;
+            // A ticks variable: its key has the top bit set.
+            VAR_ATTRIBUTE analysisTime = device.ActiveLoad.Items.First(i => i.Name == "Analysis Time").Va;
+            ((ARCHIVE_SETUP)device.ActiveLoad.GetSection(VARACCESS.PARAMARCH)).variable[0] = analysisTime;
+            ((LCD_SETUP[])device.ActiveLoad.GetSection(VARACCESS.PARAMDISP))[0].variable = analysisTime;
 
             IDeviceDb older = device.DeviceCreate("Rev. 6.3 - 6.6");
             Assert.NotNull(older);
@@ -47,6 +52,9 @@ namespace GarbeLor.Tests
             SYSTEM_PARAMADVANCED mapped = (SYSTEM_PARAMADVANCED)older.GetSection(VARACCESS.PARAMSYS);
             Assert.Equal(4.75f, mapped.sc[1].calGasValue);
             Assert.Equal(7, mapped.rolloverTime);
+            uint key = older.Items.First(i => i.Name == "Analysis Time").Va.key;
+            Assert.Equal(key, ((ARCHIVE_SETUP)older.GetSection(VARACCESS.PARAMARCH)).variable[0].key);
+            Assert.Equal(key, ((LCD_SETUP[])older.GetSection(VARACCESS.PARAMDISP))[0].variable.key);
         }
 
         [Fact]
