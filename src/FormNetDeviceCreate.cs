@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace GarbeLor
@@ -32,10 +33,19 @@ namespace GarbeLor
                 return;
             }
 
+            // A unit is known by its MAC in the list, so units added with the same MAC replace
+            // each other.
+            string mac = textBoxMAC.Text.Trim();
+            if (!Regex.IsMatch(mac, "^[0-9A-Fa-f]{6}$"))
+            {
+                MessageBox.Show(this, "Enter the last six hex digits of the unit's MAC address, for example 0A1B2C", "Invalid MAC Address", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
             NetworkDiscoveryTelegram tele = new NetworkDiscoveryTelegram();
             tele.DeviceName = textBoxName.Text.Trim();
             tele.AssignedIPAddress = address.ToString();
-            tele.MACAddress = "000698::" + textBoxMAC.Text.Trim();
+            tele.MACAddress = "000698::" + mac;
             netList.Add(tele);
             didChange = true;
             DialogResult = DialogResult.OK;

@@ -145,6 +145,14 @@ namespace DeviceStandIn
         }
 
         /// <summary>
+        /// The last three bytes of the MAC as six hex digits: what Add Network Device asks for.
+        /// </summary>
+        public string MacDigits
+        {
+            get { return string.Format("{0:X2}{1:X2}{2:X2}", this.mac[3], this.mac[4], this.mac[5]); }
+        }
+
+        /// <summary>
         /// Lock this while reading or changing Memory arrays from another thread.
         /// </summary>
         public object SyncRoot

@@ -82,8 +82,8 @@ namespace DeviceStandIn
                 return Fail(e.Message);
             }
 
-            Console.WriteLine("Stand-in for the gas analyzer (the real unit can't be had), identity \"{0}{1}\", name \"{2}\".",
-                DeviceStandIn.IdentityPrefix, revision, name);
+            Console.WriteLine("Stand-in for the gas analyzer (the real unit can't be had), identity \"{0}{1}\", name \"{2}\", MAC 000698::{3}.",
+                DeviceStandIn.IdentityPrefix, revision, name, unit.MacDigits);
             Console.WriteLine("Listening on {0}:{1} (TCP link) and {0}:{2} (UDP discovery); archive record every {3}.",
                 address, port, DeviceStandIn.DiscoveryPort, archiveInterval > 0 ? archiveInterval + " s" : "never (off)");
 

@@ -17,36 +17,6 @@ namespace GarbeLor.Tests
         private const int EEROM = 12;
 
         [Fact]
-        public void AddNetworkDeviceListsTheUnitAndRefusesABadAddress()
-        {
-            MainForm form = Ui.NewMainForm();
-            ToolStripComboBox ports = Ui.Get<ToolStripComboBox>(form, "toolStripComboBoxPorts");
-            System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer();
-            string address = "10.20.30.400";
-            fill.Interval = 200;
-            fill.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is FormNetDeviceCreate)
-                    {
-                        Ui.Get<TextBox>(f, "textBoxName").Text = "Plant";
-                        Ui.Get<TextBox>(f, "textBoxIPAddress").Text = address;
-                        Ui.Get<TextBox>(f, "textBoxMAC").Text = "0A0B0C";
-                        Ui.Get<Button>(f, "buttonAdd").PerformClick();
-                        address = "10.20.30.40";
-                        return;
-                    }
-            };
-            fill.Start();
-            var messages = Ui.Answering(() => Ui.Click(form, "toolStripMenuItemNetDeviceAdd"));
-            fill.Stop();
-
-            Assert.Single(messages);
-            Assert.True(ports.FindStringExact("Plant://10.20.30.40") > 0);
-            form.Close();
-        }
-
-        [Fact]
         public void EnableWithLogonReadsTheUnitAndWritesItsIdOnce()
         {
             string address;

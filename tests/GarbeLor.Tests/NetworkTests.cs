@@ -46,6 +46,42 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
+        public void AddNetworkDeviceKeepsTwoUnitsAndRefusesABadAddressOrMac()
+        {
+            MainForm form = Ui.NewMainForm();
+            // Name, address and MAC digits as typed in turn; the first two are refused.
+            Queue<string[]> typed = new Queue<string[]>(new[] {
+                new[] { "Plant", "10.20.30.400", "0A0B0C" },
+                new[] { "Plant", "10.20.30.40", "" },
+                new[] { "Plant", "10.20.30.40", "0A0B0C" },
+                new[] { "Kiln", "10.20.30.41", "0A0B0D" } });
+            System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer();
+            fill.Interval = 200;
+            fill.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if ((f is FormNetDeviceCreate) && (typed.Count > 0))
+                    {
+                        string[] entry = typed.Dequeue();
+                        Ui.Get<TextBox>(f, "textBoxName").Text = entry[0];
+                        Ui.Get<TextBox>(f, "textBoxIPAddress").Text = entry[1];
+                        Ui.Get<TextBox>(f, "textBoxMAC").Text = entry[2];
+                        Ui.Get<Button>(f, "buttonAdd").PerformClick();
+                        return;
+                    }
+            };
+            fill.Start();
+            List<string> messages = Ui.Answering(() => Ui.Click(form, "toolStripMenuItemNetDeviceAdd"));
+            messages.AddRange(Ui.Answering(() => Ui.Click(form, "toolStripMenuItemNetDeviceAdd")));
+            fill.Stop();
+
+            Assert.Equal(2, messages.Count);
+            Assert.Contains("MAC", messages[1]);
+            Assert.Equal(new[] { "Plant://10.20.30.40", "Kiln://10.20.30.41" }, PortEntries(form));
+            form.Close();
+        }
+
+        [Fact]
         public void ScanListsTheUnitWhichStaysListedAfterARestartAndLogsOn()
         {
             string address;
