@@ -269,9 +269,9 @@ namespace GarbeLor
 
             public int Count { get { return records.Count; } }
 
-            public bool IsSynchronized { get { return true; } }
+            public bool IsSynchronized { get { return false; } }
 
-            public object SyncRoot { get { return null; } }
+            public object SyncRoot { get { return records; } }
 
             public IEnumerator GetEnumerator() { return records.GetEnumerator(); }
         }

@@ -241,7 +241,7 @@ namespace GarbeLor
 			case 16:
 				programData = ResourceToMemoryImage(Resources.GARBELOR_86M);
 				break;
-			case 17:
+			case 18:
 				if (Permissions.IsModbusMiniEabled)
 				{
 					programData = ResourceToMemoryImage(Resources.GARBELOR_87M);
@@ -1150,7 +1150,7 @@ namespace GarbeLor
 			{
 			case 0:
 				progressBarProgramStage.Value = 0;
-				labelProgramStage.Font = new Font(stdLabelFont.FontFamily, 20f, FontStyle.Bold);
+				labelProgramStage.Font = flashLabelFont;
 				labelProgramStage.TextAlign = ContentAlignment.MiddleCenter;
 				labelProgramStage.Text = "Device Successfully Reprogrammed";
 				subCode = 1;

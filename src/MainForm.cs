@@ -1801,7 +1801,7 @@ namespace GarbeLor
                 return string.Format("{0:F4}", value);
             else if (val >= 1.0)
                 return string.Format("{0:F5}", value);
-            else if (val >= 0)
+            else if (val >= 0.1)
                 return string.Format("{0:F6}", value);
             else if (val >= 0.01)
                 return string.Format("{0:F7}", value);
@@ -2919,6 +2919,7 @@ namespace GarbeLor
                 }
                 catch
                 {
+                    discSocket.Close();
                     discSocket = null;
                 }
             }
@@ -3423,10 +3424,10 @@ namespace GarbeLor
                             if (obj is MODBUS_INFO)
                             {
                                 MODBUS_INFO mi = (MODBUS_INFO)obj;
-                                // Counts above 2000 are cleared, in line with the size rule
+                                // Counts of 2000 or more are cleared, in line with the size rule
                                 // applied when the header was read.
                                 for (int i = 0; i < 8; i++)
-                                    if (mi.count[i] > 2000)
+                                    if (mi.count[i] >= 2000)
                                         mi.count[i] = 0;
                             }
                         }

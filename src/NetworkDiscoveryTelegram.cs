@@ -43,10 +43,9 @@ namespace GarbeLor
         }
 
         /// <summary>
-        /// Marshal.SizeOf needs a type with sequential or explicit layout and array fields that
-        /// have a fixed marshalled size.
+        /// The telegram's size on the wire, as ToStream writes it.
         /// </summary>
-        public int Size { get { return Marshal.SizeOf(this); } }
+        public int Size { get { return ToStream().Length; } }
         public bool IsValidGuid 
         { 
             get 
@@ -197,10 +196,8 @@ namespace GarbeLor
                 dist_ip_mask = item.dist_ip_mask;					// IP mask actually received
                 dist_gateway = item.dist_gateway;					// The standard gateway address 
                 dist_cip_addr = item.dist_cip_addr;					// The configured IP address
-                // The arrays are shared with the other telegram rather than copied, so later
-                // writes through either one show in both.
-                dist_hostname = item.dist_hostname;				// the host name
-                dist_custom = item.dist_custom;					// custom data
+                dist_hostname = (byte[])item.dist_hostname.Clone();	// the host name
+                dist_custom = (byte[])item.dist_custom.Clone();		// custom data
                 return true;
             }
             return false;

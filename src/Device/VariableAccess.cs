@@ -23,7 +23,7 @@ namespace GarbeLor.Device
     /// reordered.
     /// </summary>
     [Serializable]
-    public struct SYSTEM_CONTROL
+    public class SYSTEM_CONTROL
     {
         [Description("Force Tape Run")]
         [Browsable(true)]

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections.ObjectModel;
 
@@ -511,14 +512,17 @@ namespace GarbeLor.Views
               string sequenceDialog = string.Format("Remainig Records: {0}", 
                                        archiveItemsOutstanding);
 
-              GetMainForm().SendRequest(
+              if (!GetMainForm().SendRequest(
                                         sequenceDialog,
                                         numBytesOutstanding,
                                         GarbeLor.Device.VARACCESS.ARCHIVE,
                                         memoryOffset,
                                         numBytesToSend,
                                         OnReceiveData
-                                       );
+                                       ))
+              {
+                 ShowError("User Interface is not online with device.  Enable communications before collecting archives");
+              }
             }
             else
             {
@@ -731,6 +735,7 @@ namespace GarbeLor.Views
 
                 FileStream fs = new FileStream(fileName, FileMode.Open);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new ArchiveFileBinder();
                 try
                 {
                     string guid = (string)formatter.Deserialize(fs);
@@ -749,17 +754,37 @@ namespace GarbeLor.Views
                             grp.CreationDate.ToLongDateString(),
                             grp.CreationDate.ToLongTimeString());
                 }
-                catch
-                { 
-                    // do nothing on error
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message, "Could not open the archive file",
+                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 fs.Close();
             }
             return grp;
         }
+        /// <summary>
+        /// An archive file holds its GUID string and one Group of records, so no other type is
+        /// read from it.
+        /// </summary>
+        private class ArchiveFileBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+                Type item = (type != null && type.IsArray) ? type.GetElementType() : type;
+                if (item != null && (item == typeof(string) || item == typeof(float) ||
+                    item.DeclaringType == typeof(ArchiveStore) ||
+                    item == typeof(Collection<ArchiveStore.Record>) || item == typeof(List<ArchiveStore.Record>)))
+                {
+                    return type;
+                }
+                throw new SerializationException(string.Format("{0} is not part of an archive file", typeName));
+            }
+        }
         private void SaveFile(string fileName, ArchiveStore.Group group)
         {
-                FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate);
+                FileStream fs = new FileStream(fileName, FileMode.Create);
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Serialize(fs, FileGUID);
                 formatter.Serialize(fs, group);
@@ -853,7 +878,7 @@ namespace GarbeLor.Views
                         string[] items = new string[columns + 1];
                         items[0] = listView1.Columns[0].Text;
                         columns = 1;
-                        for (int x = 1; x < items.Length; x++)
+                        for (int x = 1; x < listView1.Columns.Count; x++)
                         {
                             if (listView1.Columns[x].Width > 2)
                             {

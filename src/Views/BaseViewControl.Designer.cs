@@ -96,7 +96,7 @@ namespace GarbeLor.Views
             {
                 foreach (BrowsableItem item in items)
                 {
-                    if (item.Name.Contains(name))
+                    if (item.Name == name)
                     {
                         return item.Va;
                     }

@@ -675,13 +675,11 @@ namespace GarbeLor.Views
 				if (e.Control)
 				{
 					int newIndex = node.Index;
-					// Keys.Up and Keys.Down are tested as bit masks against KeyData, so this check
-					// must run before the Down check.
-					if ((e.KeyData & Keys.Up) == Keys.Up)
+					if (e.KeyCode == Keys.Up)
 					{
 						newIndex --;
 					}
-					else if ((e.KeyData & Keys.Down) == Keys.Down)
+					else if (e.KeyCode == Keys.Down)
 					{
 						newIndex ++;
 					}

@@ -224,9 +224,9 @@ namespace GarbeLor.Views
             comboBoxDay.Items.Add("18th");
             comboBoxDay.Items.Add("19th");
             comboBoxDay.Items.Add("20th");
-            comboBoxDay.Items.Add("21th");
-            comboBoxDay.Items.Add("22th");
-            comboBoxDay.Items.Add("23th");
+            comboBoxDay.Items.Add("21st");
+            comboBoxDay.Items.Add("22nd");
+            comboBoxDay.Items.Add("23rd");
             comboBoxDay.Items.Add("24th");
             comboBoxDay.Items.Add("25th");
             comboBoxDay.Items.Add("26th");

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using GarbeLor.Device;
 using GarbeLor.Views;
@@ -114,7 +116,7 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
-        public void CollectRefusesNoItemsAndACountThatIsNoNumber()
+        public void CollectRefusesNoItemsACountThatIsNoNumberAndAUnitOffline()
         {
             MainForm form = Ui.NewMainForm();
             Ui.Answering(() => Ui.Click(form, "fileNewToolStripMenuItem"), Ui.TempFile());
@@ -129,6 +131,43 @@ namespace GarbeLor.Tests
             messages = Ui.Answering(() => Ui.Click(view, "toolStripButtonCollect"));
             Assert.Single(messages);
             Assert.Contains("'Number Of Records'", messages[0]);
+
+            Ui.Get<ToolStripTextBox>(view, "toolStripTextBoxCountRecords").Text = "1";
+            Ui.Get<ToolStripTextBox>(view, "toolStripTextBoxFirstRecord").Text = "0";
+            messages = Ui.Answering(() => Ui.Click(view, "toolStripButtonCollect"));
+            Assert.Single(messages);
+            Assert.Contains("not online", messages[0]);
+            Assert.True(Ui.Get<ToolStripButton>(view, "toolStripButtonCollect").Enabled);
+            form.Close();
+        }
+
+        [Serializable]
+        public class OtherFileContent
+        {
+            public static bool Read;
+
+            [OnDeserialized]
+            private void Done(StreamingContext context)
+            {
+                Read = true;
+            }
+        }
+
+        [Fact]
+        public void OpenReadsNothingButArchiveRecordsFromAFile()
+        {
+            MainForm form = Ui.NewMainFormWithNewLoad();
+            ArchivePollView view = ArchiveView(form);
+            string file = Ui.TempFile(".archive");
+            using (FileStream fs = File.Create(file))
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Serialize(fs, "26CF4383-B8E5-4acc-BBD9-A4F35C1AE18E");
+                formatter.Serialize(fs, new OtherFileContent());
+            }
+            List<string> messages = Ui.Answering(() => Ui.Click(view, "openExistingToolStripMenuItem"), file);
+            Assert.False(OtherFileContent.Read);
+            Assert.Single(messages);
             form.Close();
         }
 

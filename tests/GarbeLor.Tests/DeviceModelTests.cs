@@ -69,6 +69,20 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
+        public void EveryLayoutKeepsTheControlSectionReadIntoIt()
+        {
+            foreach (IDeviceDb db in new Device.Device().Items)
+            {
+                byte[] bytes = Enumerable.Range(1, (int)db.GetSize(VARACCESS.CONTROL)).Select(b => (byte)b).ToArray();
+                Assert.True(bytes.Length >= 10, db.GetRange());
+                Serialization.Deserialize(db.GetSection(VARACCESS.CONTROL), new MemoryStream(bytes));
+                MemoryStream read = new MemoryStream();
+                Serialization.Serialize(db.GetSection(VARACCESS.CONTROL), read);
+                Assert.Equal(bytes, read.ToArray());
+            }
+        }
+
+        [Fact]
         public void EveryLayoutsFileSizeIsItsOwn()
         {
             HashSet<uint> sizes = new HashSet<uint>();

@@ -193,6 +193,7 @@ namespace GarbeLor.Tests
                 Ui.Call(form, "PopStreamBytes", packed, 128);
             }
             Assert.Equal(new[] { "A", "B" }, found);
+            Assert.Equal(128, new NetworkDiscoveryTelegram().Size);
 
             Ui.Call(form, "CreateSockets");
             typeof(MainForm).GetField("seekCount", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 25);

@@ -80,11 +80,7 @@ namespace GarbeLor.Device.Rev51_7
                 private DEVICE_DATA DeviceData = new DEVICE_DATA();
 
                 private SYSTEM_RESULTADVANCED Results = new SYSTEM_RESULTADVANCED(); //RESULT
-                /// <summary>
-                /// Control is never assigned here, so GetSection returns null for CONTROL unless it
-                /// is set elsewhere.
-                /// </summary>
-                private SYSTEM_CONTROL Control;
+                private SYSTEM_CONTROL Control = new SYSTEM_CONTROL();
                 private SYSTEM_TREND Trends = new SYSTEM_TREND(); //TRENDS
                 private RTC_DATA RtcData = new RTC_DATA(); //RTC
 
@@ -137,8 +133,7 @@ namespace GarbeLor.Device.Rev51_7
                 }
 
                 /// <summary>
-                /// Size is the serialized size of the section's object; unknown access types and a
-                /// Control that was never assigned both give 0.
+                /// Size is the serialized size of the section's object; unknown access types give 0.
                 /// </summary>
                 public uint GetSize(VARACCESS section)
                 {

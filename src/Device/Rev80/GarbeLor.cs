@@ -15,11 +15,7 @@ internal class GarbeLor : IDeviceDb, ICloneable
   private readonly Collection<BrowsableItem> items;
   private readonly DEVICE_DATA DeviceData = new DEVICE_DATA();
   private SYSTEM_RESULTADVANCED2 Results = new SYSTEM_RESULTADVANCED2();
-  /// <summary>
-  /// SYSTEM_CONTROL1 is a struct, so this field is never null and GetSection hands out a boxed
-  /// copy. Changes made to that copy don't reach this field.
-  /// </summary>
-  private SYSTEM_CONTROL1 Control;
+  private SYSTEM_CONTROL1 Control = new SYSTEM_CONTROL1();
   private SYSTEM_TREND Trends = new SYSTEM_TREND();
   private RTC_DATA RtcData = new RTC_DATA();
 
@@ -192,7 +188,7 @@ internal class GarbeLor : IDeviceDb, ICloneable
   /// the tape length reset.
   /// </summary>
   [Serializable]
-  public struct SYSTEM_CONTROL1
+  public class SYSTEM_CONTROL1
   {
     [Description("Force Tape Run")] [Browsable(true)] public SYSTEMCONTROL_STATE forceTapeRun;
     [Browsable(true)] public SYSTEMCONTROL_STATE haltAnalyzer;

@@ -15,11 +15,7 @@ internal class GarbeLor : IDeviceDb, ICloneable
   private readonly Collection<BrowsableItem> items;
   private readonly DEVICE_DATA DeviceData = new DEVICE_DATA();
   private SYSTEM_RESULTADVANCED3 Results = new SYSTEM_RESULTADVANCED3();
-  /// <summary>
-  /// SYSTEM_CONTROL2 is a struct, so this field is never null and GetSection hands out a boxed
-  /// copy. Changes made to that copy don't reach this field.
-  /// </summary>
-  private SYSTEM_CONTROL2 Control;
+  private SYSTEM_CONTROL2 Control = new SYSTEM_CONTROL2();
   private SYSTEM_TREND Trends = new SYSTEM_TREND();
   private RTC_DATA RtcData = new RTC_DATA();
 
@@ -191,7 +187,7 @@ internal class GarbeLor : IDeviceDb, ICloneable
   /// Control block for this revision: the Rev. 8.0 block followed by the bypass control.
   /// </summary>
   [Serializable]
-  public struct SYSTEM_CONTROL2
+  public class SYSTEM_CONTROL2
   {
     [Description("Force Tape Run")] [Browsable(true)] public SYSTEMCONTROL_STATE forceTapeRun;
     [Browsable(true)] public SYSTEMCONTROL_STATE haltAnalyzer;
