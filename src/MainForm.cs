@@ -1783,8 +1783,9 @@ namespace GarbeLor
         }
 
         /// <summary>
-        /// Larger magnitudes get fewer decimals. Examples: 123456.78 shows as "123456.8",
-        /// 12.3456789 as "12.3457", and 0.5 as "0.500000". The sign does not affect the choice.
+        /// Larger magnitudes get fewer decimals, and zero takes six. Examples: 123456.78 shows as
+        /// "123456.8", 12.3456789 as "12.3457", 0.5 as "0.500000" and 0.005 as "0.00500000". The
+        /// sign does not affect the choice.
         /// </summary>
         private static string FormatFloatingPoint(double value)
         {
@@ -1801,7 +1802,7 @@ namespace GarbeLor
                 return string.Format("{0:F4}", value);
             else if (val >= 1.0)
                 return string.Format("{0:F5}", value);
-            else if (val >= 0.1)
+            else if ((val >= 0.1) || (val == 0))
                 return string.Format("{0:F6}", value);
             else if (val >= 0.01)
                 return string.Format("{0:F7}", value);
