@@ -446,6 +446,8 @@ namespace GarbeLor.Communications
         private bool OpenSocket()
         {
             IPEndPoint ipRemote = EndPointFromOptions();
+            if (socket != null)
+                socket.Close();
             if (ipRemote != null)
             {
                 try

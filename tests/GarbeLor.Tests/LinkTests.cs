@@ -118,6 +118,27 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
+        public void ASecondDeviceOpeningTheLinkLeavesNoEarlierConnectionOpen()
+        {
+            string address;
+            using (var unit = Link.StartUnit(out address))
+            {
+                StringWriter log = new StringWriter();
+                unit.Log = log;
+                object device = new object();
+                CommunicationsServer comm = Connect(device, address);
+                object other = new object();
+                comm.CommManager.Add(other, "Socket unit://" + address);
+                Assert.Equal(CommManager.Error.None, comm.CommManager.Open(other));
+
+                // The stand-in notes each closed link; reading its log takes the writer's lock.
+                Assert.True(Ui.PumpUntil(() => { lock (unit.Log) return log.ToString().Contains("link closed"); }, 2000));
+                comm.CommManager.Close(device);
+                comm.CommManager.Close(other);
+            }
+        }
+
+        [Fact]
         public void AReadLongerThanOnePacketComesBackWhole()
         {
             string address;
