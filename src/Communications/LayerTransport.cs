@@ -452,7 +452,7 @@ namespace GarbeLor.Communications
             {
                 try
                 {
-                    socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                    socket = new Socket(ipRemote.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                     isConnecting = true;
                     socket.BeginConnect(ipRemote, new AsyncCallback(AsyncConnectCallback), socket);
                     while (this.isConnecting)

@@ -139,6 +139,33 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
+        public void AnIPv6AddressConnects()
+        {
+            TcpListener listener = new TcpListener(IPAddress.IPv6Loopback, 9670);
+            listener.Start();
+            try
+            {
+                object device = new object();
+                CommunicationsServer comm = new CommunicationsServer();
+                comm.CommManager.Add(device, "Socket unit://::1");
+                comm.CommManager.SetOptions(device, "::1,9670");
+                // Opened on a thread of its own: under Mono a connect the socket cannot make never
+                // ends.
+                CommManager.Error error = CommManager.Error.InvalidDevice;
+                Thread open = new Thread(() => error = comm.CommManager.Open(device));
+                open.IsBackground = true;
+                open.Start();
+                Assert.True(open.Join(5000));
+                Assert.Equal(CommManager.Error.None, error);
+                comm.CommManager.Close(device);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void AReadLongerThanOnePacketComesBackWhole()
         {
             string address;
