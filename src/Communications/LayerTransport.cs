@@ -186,9 +186,9 @@ namespace GarbeLor.Communications
                         if (nRead > inputTmp.Length)
                             nRead = inputTmp.Length;
                         if (socket != null)
-                            socket.Receive(inputTmp, nRead, SocketFlags.None);
+                            nRead = socket.Receive(inputTmp, nRead, SocketFlags.None);
                         else
-                            serialPort.Read(inputTmp, 0, nRead);
+                            nRead = serialPort.Read(inputTmp, 0, nRead);
                         // Switches to the receive icon only on the first chunk.
                         if (pItem.Input.Length == 0)
                             SetImage(ImageState.Receive);
