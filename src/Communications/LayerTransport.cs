@@ -112,8 +112,9 @@ namespace GarbeLor.Communications
                             }
                             catch
                             {
-                                // A send failure stops the loop. The returned position then shows
-                                // how far the request got.
+                                // A send failure stops the loop. The unsent chunk is stepped back,
+                                // so the returned position shows how far the request got.
+                                pItem.Output.Position -= chunk;
                                 break;
                             }
                         }
