@@ -284,7 +284,7 @@ namespace GarbeLor.Communications
                 try
                 {
                     // Shutdown, Disconnect and Close run in that order. An exception skips the
-                    // later steps and leaves the socket field set.
+                    // later steps, and the socket is then closed and the field cleared here.
                     socket.Shutdown(SocketShutdown.Both);
                     socket.Disconnect(true);
                     socket.Close();
@@ -293,6 +293,8 @@ namespace GarbeLor.Communications
                 catch (Exception ex)
                 {
                     AddNote(ex.Message);
+                    socket.Close();
+                    socket = null;
                 }
             }
             else if (serialPort != null)
