@@ -479,6 +479,9 @@ namespace GarbeLor.Communications
                 catch(Exception e)
                 {
                     AddNote(e.Message);
+                    if (socket != null)
+                        socket.Close();
+                    socket = null;
                 }
             }
             else
