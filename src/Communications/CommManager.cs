@@ -99,6 +99,7 @@ namespace GarbeLor.Communications
 			Link link = FindLink(pDevice);
 			if(link != null)
 			{
+				if(link.Find(pDevice).isOnline) Close(pDevice);
 				link.Delete(pDevice);
 				return Error.None;
 			}
@@ -116,6 +117,7 @@ namespace GarbeLor.Communications
                 {
                     if (data.devObj != null && data.devObj.ToString().Equals(pDeviceName))
                     {
+                        if (data.isOnline) Close(data.devObj);
                         link.Delete(data.devObj);
                         return Error.None;
                     }
