@@ -112,8 +112,9 @@ namespace GarbeLor.Communications
                             }
                             catch
                             {
-                                // A send failure stops the loop. The returned position then shows
-                                // how far the request got.
+                                // A send failure stops the loop. The unsent chunk is stepped back,
+                                // so the returned position shows how far the request got.
+                                pItem.Output.Position -= chunk;
                                 break;
                             }
                         }
@@ -186,9 +187,9 @@ namespace GarbeLor.Communications
                         if (nRead > inputTmp.Length)
                             nRead = inputTmp.Length;
                         if (socket != null)
-                            socket.Receive(inputTmp, nRead, SocketFlags.None);
+                            nRead = socket.Receive(inputTmp, nRead, SocketFlags.None);
                         else
-                            serialPort.Read(inputTmp, 0, nRead);
+                            nRead = serialPort.Read(inputTmp, 0, nRead);
                         // Switches to the receive icon only on the first chunk.
                         if (pItem.Input.Length == 0)
                             SetImage(ImageState.Receive);
@@ -283,7 +284,7 @@ namespace GarbeLor.Communications
                 try
                 {
                     // Shutdown, Disconnect and Close run in that order. An exception skips the
-                    // later steps and leaves the socket field set.
+                    // later steps, and the socket is then closed and the field cleared here.
                     socket.Shutdown(SocketShutdown.Both);
                     socket.Disconnect(true);
                     socket.Close();
@@ -292,6 +293,8 @@ namespace GarbeLor.Communications
                 catch (Exception ex)
                 {
                     AddNote(ex.Message);
+                    socket.Close();
+                    socket = null;
                 }
             }
             else if (serialPort != null)
@@ -446,11 +449,13 @@ namespace GarbeLor.Communications
         private bool OpenSocket()
         {
             IPEndPoint ipRemote = EndPointFromOptions();
+            if (socket != null)
+                socket.Close();
             if (ipRemote != null)
             {
                 try
                 {
-                    socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                    socket = new Socket(ipRemote.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                     isConnecting = true;
                     socket.BeginConnect(ipRemote, new AsyncCallback(AsyncConnectCallback), socket);
                     while (this.isConnecting)
@@ -474,6 +479,9 @@ namespace GarbeLor.Communications
                 catch(Exception e)
                 {
                     AddNote(e.Message);
+                    if (socket != null)
+                        socket.Close();
+                    socket = null;
                 }
             }
             else

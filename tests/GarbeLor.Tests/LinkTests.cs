@@ -118,6 +118,54 @@ namespace GarbeLor.Tests
         }
 
         [Fact]
+        public void ASecondDeviceOpeningTheLinkLeavesNoEarlierConnectionOpen()
+        {
+            string address;
+            using (var unit = Link.StartUnit(out address))
+            {
+                StringWriter log = new StringWriter();
+                unit.Log = log;
+                object device = new object();
+                CommunicationsServer comm = Connect(device, address);
+                object other = new object();
+                comm.CommManager.Add(other, "Socket unit://" + address);
+                Assert.Equal(CommManager.Error.None, comm.CommManager.Open(other));
+
+                // The stand-in notes each closed link; reading its log takes the writer's lock.
+                Assert.True(Ui.PumpUntil(() => { lock (unit.Log) return log.ToString().Contains("link closed"); }, 2000));
+                comm.CommManager.Close(device);
+                comm.CommManager.Close(other);
+            }
+        }
+
+        [Fact]
+        public void AnIPv6AddressConnects()
+        {
+            TcpListener listener = new TcpListener(IPAddress.IPv6Loopback, 9670);
+            listener.Start();
+            try
+            {
+                object device = new object();
+                CommunicationsServer comm = new CommunicationsServer();
+                comm.CommManager.Add(device, "Socket unit://::1");
+                comm.CommManager.SetOptions(device, "::1,9670");
+                // Opened on a thread of its own: under Mono a connect the socket cannot make never
+                // ends.
+                CommManager.Error error = CommManager.Error.InvalidDevice;
+                Thread open = new Thread(() => error = comm.CommManager.Open(device));
+                open.IsBackground = true;
+                open.Start();
+                Assert.True(open.Join(5000));
+                Assert.Equal(CommManager.Error.None, error);
+                comm.CommManager.Close(device);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void AReadLongerThanOnePacketComesBackWhole()
         {
             string address;
