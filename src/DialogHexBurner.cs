@@ -298,24 +298,24 @@ namespace GarbeLor
 		/// </summary>
 		private byte[] RecordsToMemoryImage(Collection<IntelHexRecord> collection)
 		{
-			uint num = 0u;
+			uint imageSize = 0u;
 			foreach (IntelHexRecord item in collection)
 			{
-				if (item.dataAddress >= num)
+				if (item.dataAddress >= imageSize)
 				{
-					num = item.dataAddress + (uint)item.data.Length;
+					imageSize = item.dataAddress + (uint)item.data.Length;
 				}
 			}
-			byte[] array = new byte[num];
-			for (int i = 0; i < array.Length; i++)
+			byte[] image = new byte[imageSize];
+			for (int i = 0; i < image.Length; i++)
 			{
-				array[i] = byte.MaxValue;
+				image[i] = byte.MaxValue;
 			}
-			foreach (IntelHexRecord item2 in collection)
+			foreach (IntelHexRecord record in collection)
 			{
-				Array.Copy(item2.data, 0, array, item2.dataAddress, item2.data.Length);
+				Array.Copy(record.data, 0, image, record.dataAddress, record.data.Length);
 			}
-			return array;
+			return image;
 		}
 
 		/// <summary>
@@ -329,9 +329,9 @@ namespace GarbeLor
 			if (stream != null)
 			{
 				BinaryReader binaryReader = new BinaryReader(stream);
-				uint num = 0u;
-				int num2 = 0;
-				char[] array = new char[2];
+				uint baseAddress = 0u;
+				int lineNumber = 0;
+				char[] hexPair = new char[2];
 				while (binaryReader.BaseStream.Position < binaryReader.BaseStream.Length)
 				{
 					if (binaryReader.ReadChar() != ':')
@@ -339,57 +339,56 @@ namespace GarbeLor
 						continue;
 					}
 					IntelHexRecord item = default(IntelHexRecord);
-					byte b3 = 0;
-					byte b4 = (byte)HexToUInt32(binaryReader.ReadChars(2));
-					b3 = b4;
+					byte byteCount = (byte)HexToUInt32(binaryReader.ReadChars(2));
+					byte checksum = byteCount;
 					item.dataAddress = HexToUInt32(binaryReader.ReadChars(4));
-					b3 += (byte)(item.dataAddress >> 8);
-					b3 += (byte)item.dataAddress;
+					checksum += (byte)(item.dataAddress >> 8);
+					checksum += (byte)item.dataAddress;
 					// The base is added only after the 16-bit address has gone into the checksum.
-					item.dataAddress += num;
-					byte b5 = (byte)HexToUInt32(binaryReader.ReadChars(2));
-					b3 += b5;
-					char[] hexCodes = binaryReader.ReadChars(b4 * 2);
-					item.data = new byte[b4];
+					item.dataAddress += baseAddress;
+					byte recordType = (byte)HexToUInt32(binaryReader.ReadChars(2));
+					checksum += recordType;
+					char[] hexCodes = binaryReader.ReadChars(byteCount * 2);
+					item.data = new byte[byteCount];
 					for (int i = 0; i < item.data.Length; i++)
 					{
-						array[0] = hexCodes[i * 2];
-						array[1] = hexCodes[i * 2 + 1];
-						item.data[i] = (byte)HexToUInt32(array);
-						b3 += item.data[i];
+						hexPair[0] = hexCodes[i * 2];
+						hexPair[1] = hexCodes[i * 2 + 1];
+						item.data[i] = (byte)HexToUInt32(hexPair);
+						checksum += item.data[i];
 					}
-					byte b6 = (byte)HexToUInt32(binaryReader.ReadChars(2));
+					byte recordChecksum = (byte)HexToUInt32(binaryReader.ReadChars(2));
 					// A record is valid when this two's complement of the byte sum equals its
 					// checksum. For ":0300300002337A1E", the sum 03+00+30+00+02+33+7A is 0xE2, and
 					// 0x100 - 0xE2 = 0x1E.
-					b3 = (byte)(0 - b3);
+					checksum = (byte)(0 - checksum);
 					// A bad record is reported and skipped, and parsing goes on. The reported line
 					// number counts records from zero.
-					if (b6 != b3)
+					if (recordChecksum != checksum)
 					{
-						MessageBox.Show($"Checksum error on line - {num2}", "File Error", MessageBoxButtons.OK);
-						num2++;
+						MessageBox.Show($"Checksum error on line - {lineNumber}", "File Error", MessageBoxButtons.OK);
+						lineNumber++;
 						continue;
 					}
-					switch (b5)
+					switch (recordType)
 					{
 					case 0:
 						collection.Add(item);
 						break;
 					// This sets a segment base; a value of 0x1000 gives 0x10000.
 					case 2:
-						num = (uint)(item.data[0] << 8);
-						num += item.data[1];
-						num <<= 4;
+						baseAddress = (uint)(item.data[0] << 8);
+						baseAddress += item.data[1];
+						baseAddress <<= 4;
 						break;
 					// This sets a linear base; a value of 0x0001 gives 0x10000.
 					case 4:
-						num = (uint)(item.data[0] << 8);
-						num += item.data[1];
-						num <<= 16;
+						baseAddress = (uint)(item.data[0] << 8);
+						baseAddress += item.data[1];
+						baseAddress <<= 16;
 						break;
 					}
-					num2++;
+					lineNumber++;
 				}
 				binaryReader.Close();
 			}
@@ -441,10 +440,10 @@ namespace GarbeLor
 		/// </summary>
 		private uint HexToUInt32(char[] hexCodes)
 		{
-			uint num = 0u;
+			uint value = 0u;
 			for (int i = 0; i < hexCodes.Length; i++)
 			{
-				num <<= 4;
+				value <<= 4;
 				switch (hexCodes[i])
 				{
 				case ':':
@@ -457,59 +456,59 @@ namespace GarbeLor
 				case '0':
 					break;
 				case '1':
-					num++;
+					value++;
 					break;
 				case '2':
-					num += 2u;
+					value += 2u;
 					break;
 				case '3':
-					num += 3u;
+					value += 3u;
 					break;
 				case '4':
-					num += 4u;
+					value += 4u;
 					break;
 				case '5':
-					num += 5u;
+					value += 5u;
 					break;
 				case '6':
-					num += 6u;
+					value += 6u;
 					break;
 				case '7':
-					num += 7u;
+					value += 7u;
 					break;
 				case '8':
-					num += 8u;
+					value += 8u;
 					break;
 				case '9':
-					num += 9u;
+					value += 9u;
 					break;
 				case 'A':
 				case 'a':
-					num += 10u;
+					value += 10u;
 					break;
 				case 'B':
 				case 'b':
-					num += 11u;
+					value += 11u;
 					break;
 				case 'C':
 				case 'c':
-					num += 12u;
+					value += 12u;
 					break;
 				case 'D':
 				case 'd':
-					num += 13u;
+					value += 13u;
 					break;
 				case 'E':
 				case 'e':
-					num += 14u;
+					value += 14u;
 					break;
 				case 'F':
 				case 'f':
-					num += 15u;
+					value += 15u;
 					break;
 				}
 			}
-			return num;
+			return value;
 		}
 
 		/// <summary>
@@ -519,44 +518,44 @@ namespace GarbeLor
 		/// </summary>
 		private string FindStringInHexFile(string str, int getLength)
 		{
-			char[] array = str.ToCharArray();
-			int num = 0;
+			char[] pattern = str.ToCharArray();
+			int matched = 0;
 			for (int i = 0; i < programData.Length; i++)
 			{
-				if (programData[i] != (byte)array[num])
+				if (programData[i] != (byte)pattern[matched])
 				{
-					num = 0;
+					matched = 0;
 					continue;
 				}
-				num++;
-				if (num < array.Length)
+				matched++;
+				if (matched < pattern.Length)
 				{
 					continue;
 				}
-				char[] array2 = new char[array.Length + getLength];
+				char[] found = new char[pattern.Length + getLength];
 				// Steps back to one before the match so the pre-increment below starts copying at
 				// its first byte.
-				i -= num;
-				num = 0;
-				while (num < array2.Length)
+				i -= matched;
+				matched = 0;
+				while (matched < found.Length)
 				{
 					i++;
-					array2[num] = (char)programData[i];
-					num++;
+					found[matched] = (char)programData[i];
+					matched++;
 				}
-				return new string(array2);
+				return new string(found);
 			}
 			return null;
 		}
 
 		private char[] GetHexFileText(int offset, int sz)
 		{
-			char[] array = new char[sz];
+			char[] text = new char[sz];
 			for (int i = 0; i < sz; i++)
 			{
-				array[i] = (char)programData[offset++];
+				text[i] = (char)programData[offset++];
 			}
-			return array;
+			return text;
 		}
 
 		/// <summary>
@@ -565,22 +564,22 @@ namespace GarbeLor
 		/// </summary>
 		private int FindPattern(byte[] src, int start, int len, byte[] pattern)
 		{
-			int num = 0;
+			int matched = 0;
 			for (int i = 0; i < len; i++)
 			{
 				if (start + i >= src.Length)
 				{
 					break;
 				}
-				if (src[start + i] != pattern[num])
+				if (src[start + i] != pattern[matched])
 				{
-					num = 0;
+					matched = 0;
 					continue;
 				}
-				num++;
-				if (num >= pattern.Length)
+				matched++;
+				if (matched >= pattern.Length)
 				{
-					return start + i - num + 1;
+					return start + i - matched + 1;
 				}
 			}
 			return -1;
@@ -594,27 +593,27 @@ namespace GarbeLor
 		/// </summary>
 		protected int FindBoardIDAddress()
 		{
-			byte[] array = new byte[2];
-			for (int num = flashPgmPatternIndex; num > 1; num--)
+			byte[] marker = new byte[2];
+			for (int zeroIndex = flashPgmPatternIndex; zeroIndex > 1; zeroIndex--)
 			{
-				if (secondaryProgramming[num] == 0 && secondaryProgramming[num + 1] == 0)
+				if (secondaryProgramming[zeroIndex] == 0 && secondaryProgramming[zeroIndex + 1] == 0)
 				{
-					int num2 = num - 50;
-					array[0] = secondaryProgramming[num2];
-					array[1] = secondaryProgramming[num2 + 1];
-					int num3 = 0;
-					int num4;
-					while ((num4 = FindPattern(secondaryProgramming, num2 + 2, flashPgmPatternIndex, array)) > 0)
+					int position = zeroIndex - 50;
+					marker[0] = secondaryProgramming[position];
+					marker[1] = secondaryProgramming[position + 1];
+					int repeats = 0;
+					int index;
+					while ((index = FindPattern(secondaryProgramming, position + 2, flashPgmPatternIndex, marker)) > 0)
 					{
-						num2 = num4;
-						num3++;
+						position = index;
+						repeats++;
 					}
-					if (num3 >= 5)
+					if (repeats >= 5)
 					{
-						num2 = num - 52;
-						num4 = secondaryProgramming[num2];
-						num4 += secondaryProgramming[num2 + 1] * 256;
-						return num4;
+						position = zeroIndex - 52;
+						index = secondaryProgramming[position];
+						index += secondaryProgramming[position + 1] * 256;
+						return index;
 					}
 				}
 			}
@@ -628,14 +627,14 @@ namespace GarbeLor
 		/// </summary>
 		private void AbortSequence(string str)
 		{
-			SetProgramStageLableDefaults();
+			SetProgramStageLabelDefaults();
 			SendProgressMessage("Failed");
 			labelProgramStage.Text = str;
 			programmingStage = ProgrammingStage.Invalid;
 			buttonStartProgram.Enabled = true;
 		}
 
-		private void SetProgramStageLableDefaults()
+		private void SetProgramStageLabelDefaults()
 		{
 			labelProgramStage.TextAlign = ContentAlignment.TopLeft;
 			labelProgramStage.Font = stdLabelFont;
@@ -660,7 +659,7 @@ namespace GarbeLor
 		{
 			if (programmingStage != ProgrammingStage.Invalid)
 			{
-				SendProgressMessage($"Elapsed Time: {(float)stopWatch.ElapsedMilliseconds / 1000f:F2}");
+				SendProgressMessage($"Elapsed Time: {stopWatch.ElapsedMilliseconds / 1000f:F2}");
 			}
 		}
 
@@ -698,10 +697,10 @@ namespace GarbeLor
 		/// </summary>
 		private int GetNextProgramDataLength()
 		{
-			int num = 64512 - programDataIndex;
-			if (num <= scoop.Length)
+			int remaining = MaxHexSize - programDataIndex;
+			if (remaining <= scoop.Length)
 			{
-				return num;
+				return remaining;
 			}
 			return scoop.Length;
 		}
@@ -733,16 +732,16 @@ namespace GarbeLor
 				return "Invalid Device ID";
 			}
 			str = str.Replace("Mibedor H2S Analyzer: ", "");
-			string[] array = str.Split('.');
-			if (array.Length < 3)
+			string[] parts = str.Split('.');
+			if (parts.Length < 3)
 			{
 				return "Invalid Versioning info.";
 			}
-			int num = int.Parse(array[array.Length - 1]);
-			num += int.Parse(array[array.Length - 2]) * 10;
-			if (num < 50)
+			int version = int.Parse(parts[parts.Length - 1]);
+			version += int.Parse(parts[parts.Length - 2]) * 10;
+			if (version < 50)
 			{
-				return $"Version found - ({array[0]}.{array[1]}) Out of date for this feature";
+				return $"Version found - ({parts[0]}.{parts[1]}) Out of date for this feature";
 			}
 			return null;
 		}
@@ -757,7 +756,7 @@ namespace GarbeLor
 			buttonStartProgram.Enabled = false;
 			listViewProgramStage.BeginUpdate();
 			labelProgramStage.Text = string.Empty;
-			SetProgramStageLableDefaults();
+			SetProgramStageLabelDefaults();
 			foreach (ListViewItem item in listViewProgramStage.Items)
 			{
 				item.Checked = false;
@@ -783,21 +782,21 @@ namespace GarbeLor
 				AbortSequence("Invalid Hex File");
 				return;
 			}
-			string text = FindStringInHexFile("Mibedor H2S Analyzer: ", 8);
-			if (text == null)
+			string osId = FindStringInHexFile("Mibedor H2S Analyzer: ", 8);
+			if (osId == null)
 			{
 				AbortSequence("OS Version not found in hex file");
 				return;
 			}
-			string text2 = IsOSIdOK(text);
-			if (text2 != null)
+			string error = IsOSIdOK(osId);
+			if (error != null)
 			{
-				AbortSequence(text2 + " in hex file");
+				AbortSequence(error + " in hex file");
 			}
 			else
 			{
 				SendProgressMessage("Checking Application Type");
-				CompleteStage($"Found - {text}");
+				CompleteStage($"Found - {osId}");
 				ReadCurrentConfig(0);
 			}
 		}
@@ -852,17 +851,17 @@ namespace GarbeLor
 				break;
 			case 2:
 			{
-				int num = (stream.Length < scoop.Length) ? ((int)stream.Length) : scoop.Length;
+				int chunkLength = (stream.Length < scoop.Length) ? ((int)stream.Length) : scoop.Length;
 				stream.Seek(0L, SeekOrigin.Begin);
-				stream.Read(scoop, 0, num);
-				Array.Copy(scoop, 0, secondaryProgramming, programDataIndex, num);
+				stream.Read(scoop, 0, chunkLength);
+				Array.Copy(scoop, 0, secondaryProgramming, programDataIndex, chunkLength);
 				// Searches everything read so far from offset 0, so a pattern split across two
 				// chunks is still found. The pattern is tried before the intercept, so a device
 				// that already carries the intercept is also located.
-				flashPgmPatternIndex = FindPattern(secondaryProgramming, 0, programDataIndex + num, flashPgmPattern);
+				flashPgmPatternIndex = FindPattern(secondaryProgramming, 0, programDataIndex + chunkLength, flashPgmPattern);
 				if (flashPgmPatternIndex < 0)
 				{
-					flashPgmPatternIndex = FindPattern(secondaryProgramming, 0, programDataIndex + num, flashPgmIntercept);
+					flashPgmPatternIndex = FindPattern(secondaryProgramming, 0, programDataIndex + chunkLength, flashPgmIntercept);
 				}
 				if (flashPgmPatternIndex >= 0)
 				{
@@ -877,7 +876,7 @@ namespace GarbeLor
 					break;
 				}
 				// Step 3 aborts when the whole image has been read without a match.
-				subCode = ((!UpdateProgrammingStep(num)) ? 1 : 3);
+				subCode = ((!UpdateProgrammingStep(chunkLength)) ? 1 : 3);
 				LocateFlashWriter(subCode, null);
 				break;
 			}
@@ -902,13 +901,13 @@ namespace GarbeLor
 				// Sends the part of the resource image past offset 64512 to the device at 64512
 				// minus the board ID address. At most 512 bytes are sent; a 65024-byte image gives
 				// exactly 512.
-				int num = secondaryProgramming.Length - 64512;
-				if (num > 512)
+				int writerLength = secondaryProgramming.Length - MaxHexSize;
+				if (writerLength > 512)
 				{
-					num = 512;
+					writerLength = 512;
 				}
-				writeStream.Write(secondaryProgramming, 64512, num);
-				VAR_ATTRIBUTE arg = new VAR_ATTRIBUTE(DF.NONE, DT.UCHAR, VARACCESS.BOARDID, (uint)(64512 - boardIDActualAddress));
+				writeStream.Write(secondaryProgramming, MaxHexSize, writerLength);
+				VAR_ATTRIBUTE arg = new VAR_ATTRIBUTE(DF.NONE, DT.UCHAR, VARACCESS.BOARDID, (uint)(MaxHexSize - boardIDActualAddress));
 				subCode = 1;
 				mainForm.SendCommand(arg, writeStream, OnReceiveDataRead);
 				break;
@@ -941,7 +940,7 @@ namespace GarbeLor
 			switch (code)
 			{
 			case 0:
-				InitializeProgrammingStage(64512);
+				InitializeProgrammingStage(MaxHexSize);
 				UploadNewHexFile(1, null);
 				break;
 			case 1:
@@ -982,7 +981,7 @@ namespace GarbeLor
 			switch (code)
 			{
 			case 0:
-				InitializeProgrammingStage(64512);
+				InitializeProgrammingStage(MaxHexSize);
 				VerifyNewHexFile(1, null);
 				break;
 			case 1:
@@ -991,10 +990,10 @@ namespace GarbeLor
 				break;
 			case 2:
 			{
-				int num = (stream.Length < scoop.Length) ? ((int)stream.Length) : scoop.Length;
+				int chunkLength = (stream.Length < scoop.Length) ? ((int)stream.Length) : scoop.Length;
 				stream.Seek(0L, SeekOrigin.Begin);
-				stream.Read(scoop, 0, num);
-				for (int j = 0; j < num; j++)
+				stream.Read(scoop, 0, chunkLength);
+				for (int j = 0; j < chunkLength; j++)
 				{
 					// The first differing byte aborts the sequence with its address in hex.
 					if (scoop[j] != programData[programDataIndex + j])
@@ -1003,7 +1002,7 @@ namespace GarbeLor
 						return;
 					}
 				}
-				subCode = ((!UpdateProgrammingStep(num)) ? 1 : 3);
+				subCode = ((!UpdateProgrammingStep(chunkLength)) ? 1 : 3);
 				VerifyNewHexFile(subCode, null);
 				break;
 			}
@@ -1024,14 +1023,14 @@ namespace GarbeLor
 			{
 			case 0:
 			{
-				byte[] array = new byte[flashPgmIntercept.Length];
-				Array.Copy(flashPgmIntercept, array, array.Length);
+				byte[] restartIntercept = new byte[flashPgmIntercept.Length];
+				Array.Copy(flashPgmIntercept, restartIntercept, restartIntercept.Length);
 				// Writes a copy of the intercept, with bytes 2 and 3 replaced, at the same index
 				// used by UpdateFlashWriter.
-				array[2] = 12;
-				array[3] = 126;
+				restartIntercept[2] = 12;
+				restartIntercept[3] = 126;
 				writeStream.SetLength(0L);
-				writeStream.Write(array, 0, array.Length);
+				writeStream.Write(restartIntercept, 0, restartIntercept.Length);
 				VAR_ATTRIBUTE arg = new VAR_ATTRIBUTE(DF.NONE, DT.UCHAR, VARACCESS.BOARDID, (uint)flashPgmPatternIndex);
 				subCode = 1;
 				mainForm.SendCommand(arg, writeStream, OnReceiveDataRead);
@@ -1180,7 +1179,7 @@ namespace GarbeLor
 		{
 			// Any non-zero response aborts, except during InitiateReprogram, where failed probes
 			// are expected while the device restarts and are passed on as rspCode.
-			if (code != 0 && programmingStage != ProgrammingStage.InitiateReprogram)
+			if (code != CommunicationsServer.ResponseCode.Success && programmingStage != ProgrammingStage.InitiateReprogram)
 			{
 				AbortSequence($"Communications Error - {code}");
 				return;
