@@ -119,7 +119,7 @@ namespace GarbeLor
 
             if (this.CommManager.progressBar != null)
             {
-                this.InitPrograssBar();
+                this.InitProgressBar();
                 if (this.showProgress)
                 {
                     this.CommManager.progressBar.Maximum = count;
@@ -314,9 +314,9 @@ namespace GarbeLor
         /// with bit 0x80 set for a write, a 24-bit key low byte first, then the byte count. Key
         /// bits above 24 are dropped. For example, key 0x012345 is sent as 45 23 01.
         /// </summary>
-        private void InitAccess(MemoryStream stream, byte address, byte code, uint key, ushort count, bool isWrite)
+        private void InitAccess(MemoryStream stream, byte address, byte section, uint key, ushort count, bool isWrite)
         {
-            byte b = code;
+            byte b = section;
 
             if (isWrite)
             {
@@ -342,14 +342,14 @@ namespace GarbeLor
 
             if (this.CommManager.progressBar != null)
             {
-                this.InitPrograssBar();
+                this.InitProgressBar();
                 if (this.showProgress)
                 {
                     this.CommManager.progressBar.Maximum = count;
                 }
             }
         }
-        private void InitPrograssBar()
+        private void InitProgressBar()
         {
             if (this.CommManager.progressBar.Style != ProgressBarStyle.Continuous)
             {

@@ -12,7 +12,7 @@ namespace GarbeLor.Communications
 	/// </summary>
 	public class CommManager
 	{
-		public delegate void ReceiveNotificaion(int messageId, MemoryStream stream);
+		public delegate void ReceiveNotification(int messageId, MemoryStream stream);
 
 		public enum Error
 		{
@@ -295,9 +295,9 @@ namespace GarbeLor.Communications
                 api.Close();
 			}
 
-			public void SetDecoration(ToolStripStatusLabel lable)
+			public void SetDecoration(ToolStripStatusLabel label)
 			{
-				api.SetDecoration(lable);
+				api.SetDecoration(label);
 			}
 
 			public void SetOptions(String options)

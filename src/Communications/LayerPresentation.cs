@@ -24,34 +24,34 @@ internal class LayerPresentation
   {
     // CRC-16/Modbus is taken over the whole stream. CalculateCRC leaves the position at the end,
     // so these bytes append, low byte first.
-    ushort stream = this.CalculateCRC(item.Output);
-    item.Output.WriteByte((byte) stream);
-    item.Output.WriteByte((byte) ((int) stream >> 8));
+    ushort crc = this.CalculateCRC(item.Output);
+    item.Output.WriteByte((byte) crc);
+    item.Output.WriteByte((byte) (crc >> 8));
     return this.Layer5.Output(item);
   }
 
   public int Input(PollItem item)
   {
-    int num = this.Layer5.Input(item);
+    int length = this.Layer5.Input(item);
     // Shorter replies clear the input and return 0.
-    if (num > 2)
+    if (length > 2)
     {
       item.Input.Seek(item.Input.Length - 2L, SeekOrigin.Begin);
-      int byteOrder = (int) (ushort) item.Input.ReadByte();
-      ushort crc1 = (ushort) (byteOrder | item.Input.ReadByte() << 8);
+      int crcLow = item.Input.ReadByte();
+      ushort receivedCrc = (ushort) (crcLow | item.Input.ReadByte() << 8);
       // The checksum covers the payload only. A mismatch clears the input and returns -1.
       item.Input.SetLength(item.Input.Length - 2L);
-      ushort num1 = this.CalculateCRC(item.Input);
-      num = (int) crc1 == (int) num1 ? (int) item.Input.Length : -1;
-      if (num == -1)
+      ushort calculatedCrc = this.CalculateCRC(item.Input);
+      length = receivedCrc == calculatedCrc ? (int) item.Input.Length : -1;
+      if (length == -1)
         item.Input.SetLength(0L);
     }
     else
     {
-      num = 0;
+      length = 0;
       item.Input.SetLength(0L);
     }
-    return num;
+    return length;
   }
 
   private ushort CalculateCRC(MemoryStream stream)
@@ -62,7 +62,7 @@ internal class LayerPresentation
     {
       crc ^= (ushort) stream.ReadByte();
       for (int index = 0; index < 8; ++index)
-        crc = (crc & 1) == 0 ? (ushort) ((uint) crc >> 1) : (ushort) ((uint) (crc >> 1) ^ 40961U);
+        crc = (crc & 1) == 0 ? (ushort) (crc >> 1) : (ushort) ((uint) (crc >> 1) ^ 40961U);
     }
     return crc;
   }

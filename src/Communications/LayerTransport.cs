@@ -77,7 +77,7 @@ namespace GarbeLor.Communications
         /// </summary>
         public int Output(PollItem pItem)
         {
-            int tmrX = -1;
+            int bytesSent = -1;
 
             isActive = true;
 
@@ -154,11 +154,11 @@ namespace GarbeLor.Communications
                     AddNote(ex.Message);
                 }
                 // Read even after an exception, so a partial send reports a partial count.
-                tmrX = (int)pItem.Output.Position;
+                bytesSent = (int)pItem.Output.Position;
             }
 
             isActive = false;
-            return tmrX;
+            return bytesSent;
         }
 
         /// <summary>
