@@ -181,7 +181,7 @@ namespace GarbeLor.Device
         UInt32 GetSize(VARACCESS section);
         Object GetSection(VARACCESS section);
         CONFIG_SOURCE Origin { get; set; }
-        Boolean SavedToUint { get; set; }
+        Boolean SavedToUnit { get; set; }
         Boolean SavedToFile { get; set; }
         String Title
         {

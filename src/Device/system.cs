@@ -535,7 +535,7 @@ namespace GarbeLor.Device
         /// <summary>
         /// Any nonzero byte read from a file counts as true; writing always stores 1 or 0.
         /// </summary>
-        public Boolean SavedToUint
+        public Boolean SavedToUnit
         {
             get { return isSavedToUnit == 0 ? false : true; }
             set 

@@ -113,10 +113,10 @@ namespace GarbeLor.Device.Rev50
 			get{return DeviceData.header.Origin ;}
 		}
 
-		public bool SavedToUint
+		public bool SavedToUnit
 		{
-			set{DeviceData.header.SavedToUint = value ;}
-			get{return DeviceData.header.SavedToUint ;}
+			set{DeviceData.header.SavedToUnit = value ;}
+			get{return DeviceData.header.SavedToUnit ;}
 		}
 
 		public bool SavedToFile

@@ -202,15 +202,15 @@ namespace GarbeLor.Device.Rev51_7
                         }
                 }
 
-                public bool SavedToUint
+                public bool SavedToUnit
                 {
                         get
                         {
-                                return DeviceData.header.SavedToUint;
+                                return DeviceData.header.SavedToUnit;
                         }
                         set
                         {
-                                DeviceData.header.SavedToUint = value;
+                                DeviceData.header.SavedToUnit = value;
                         }
                 }
 

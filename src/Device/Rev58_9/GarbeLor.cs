@@ -107,10 +107,10 @@ namespace GarbeLor.Device.Rev58_9
       set { DeviceData.header.Origin = value; }
     }
 
-    public Boolean SavedToUint
+    public Boolean SavedToUnit
     {
-      get { return DeviceData.header.SavedToUint; }
-      set { DeviceData.header.SavedToUint = value; }
+      get { return DeviceData.header.SavedToUnit; }
+      set { DeviceData.header.SavedToUnit = value; }
     }
 
     public Boolean SavedToFile

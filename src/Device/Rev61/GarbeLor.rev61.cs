@@ -182,15 +182,15 @@ namespace GarbeLor.Device.Rev61
             }
         }
 
-        public Boolean SavedToUint
+        public Boolean SavedToUnit
         {
             get
             {
-                return DeviceData.header.SavedToUint;
+                return DeviceData.header.SavedToUnit;
             }
             set
             {
-                DeviceData.header.SavedToUint = value;
+                DeviceData.header.SavedToUnit = value;
             }
         }
 

@@ -56,10 +56,10 @@ namespace GarbeLor.Device.Rev63
 
 		public UInt32 GetSize(VARACCESS section)
 		{
-			object dumdumObject = GetSection(section);
+			object obj = GetSection(section);
 			// A section this layout does not have reports size 0, so it never matches a file
 			// length.
-			return ((dumdumObject == null) ? 0 : Serialization.ObjectSize(dumdumObject));
+			return ((obj == null) ? 0 : Serialization.ObjectSize(obj));
 		}
 
 		public object GetSection(VARACCESS section)
@@ -88,10 +88,10 @@ namespace GarbeLor.Device.Rev63
 			set { DeviceData.header.Origin = value; }
 		}
 
-		public bool SavedToUint
+		public bool SavedToUnit
 		{
-			get { return DeviceData.header.SavedToUint; }
-			set { DeviceData.header.SavedToUint = value; }
+			get { return DeviceData.header.SavedToUnit; }
+			set { DeviceData.header.SavedToUnit = value; }
 		}
 
 		public bool SavedToFile

@@ -40,8 +40,8 @@ internal class GarbeLor : IDeviceDb, ICloneable
   /// </summary>
   public uint GetSize(VARACCESS section)
   {
-    var section1 = GetSection(section);
-    return section1 == null ? 0U : Serialization.ObjectSize(section1);
+    var obj = GetSection(section);
+    return obj == null ? 0U : Serialization.ObjectSize(obj);
   }
 
   public object GetSection(VARACCESS section)
@@ -81,10 +81,10 @@ internal class GarbeLor : IDeviceDb, ICloneable
     set => DeviceData.header.Origin = value;
   }
 
-  public bool SavedToUint
+  public bool SavedToUnit
   {
-    get => DeviceData.header.SavedToUint;
-    set => DeviceData.header.SavedToUint = value;
+    get => DeviceData.header.SavedToUnit;
+    set => DeviceData.header.SavedToUnit = value;
   }
 
   public bool SavedToFile
