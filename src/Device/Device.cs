@@ -797,13 +797,10 @@ namespace GarbeLor.Device
 
 		private static int FindBrowsableItem(UInt32 key, Collection<BrowsableItem> collection)
 		{
-			VAR_ATTRIBUTE vaKey = new VAR_ATTRIBUTE();
-			vaKey.key = key;
-
 			for (int count = 0; count < collection.Count; count++)
 			{
 				VAR_ATTRIBUTE vaCollection = collection[count].Va;
-				if (vaCollection.Equals((object)key))
+				if (vaCollection.Equals(key))
 				{
 					return count;
 				}

@@ -45,8 +45,7 @@ namespace GarbeLor.Device {
         /// </summary>
         public static DeviceNode CreateTree(object obj, VAR_ATTRIBUTE va) {
             DeviceNode root = new DeviceNode(string.Empty, va);
-            DeviceNode child = CreateNodeEx(string.Empty, obj, obj.GetType(), 0, root, false);
-            return child;
+            return CreateNodeEx(string.Empty, obj, obj.GetType(), 0, root, false);
         }
 
         private static DT GetCast(object obj, int index) {
@@ -147,7 +146,7 @@ namespace GarbeLor.Device {
                     newBitNode.Tag = ((BitArray)obj).Get(i);
                     newNode.Nodes.Add(newBitNode);
                 }
-                inNode.Va.Offset += Serialization.ObjectSize((BitArray)obj);
+                inNode.Va.Offset += Serialization.ObjectSize(obj);
             } else if (obj is System.Collections.IList) {
                 if (fieldName.EndsWith("s"))
                 {
@@ -175,14 +174,11 @@ namespace GarbeLor.Device {
                         bool isBrowsable = browsableAttribute.Length > 0 ? browsableAttribute[0].Browsable : false;
                         descAttr = (System.ComponentModel.DescriptionAttribute[])field.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);
                         // A Description attribute, when present, replaces the generated caption.
-                        string fieldName2 = descAttr.Length > 0 ? descAttr[0].Description : Serialization.ToCaption(field.Name);
-                        fieldName2 = $"{fieldName}:{fieldName2}";
-                        object obj2 = field.GetValue(obj);
+                        string caption = descAttr.Length > 0 ? descAttr[0].Description : Serialization.ToCaption(field.Name);
+                        caption = $"{fieldName}:{caption}";
+                        object fieldValue = field.GetValue(obj);
                         //	walk the object
-                        DeviceNode n = null;
-                        n = CreateNodeEx(fieldName2, obj2, field.FieldType, 0, inNode, isBrowsable);
-                        
-                        newNode.Nodes.Add(n);
+                        newNode.Nodes.Add(CreateNodeEx(caption, fieldValue, field.FieldType, 0, inNode, isBrowsable));
 
                     }
                 }

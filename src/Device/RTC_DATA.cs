@@ -12,7 +12,7 @@ namespace GarbeLor.Device
         public byte months;
         public byte year;
 
-        static string[] mts = new String[] { 
+        static string[] monthNames = new String[] { 
             "Jan",
             "Feb",
             "Mar",
@@ -33,7 +33,7 @@ namespace GarbeLor.Device
         public override string ToString()
         {
             return string.Format("{0}. {1}, {2} {3:D2}:{4:D2}:{5:D2}",
-                mts[months > 0 && months < 13 ? months - 1 : 0], dayOfMonth, year + 2000,
+                monthNames[months > 0 && months < 13 ? months - 1 : 0], dayOfMonth, year + 2000,
                 hours, minutes, seconds);
         }
 

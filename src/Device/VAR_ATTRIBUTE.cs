@@ -25,8 +25,7 @@ namespace GarbeLor.Device
                 // The shifted value is not masked, so an area above 31 would spill into the cast
                 // bits.
                 key &= (uint)((1 << 22) - 1) | (0x1fu << 27);
-                uint a = ((uint)value) << 22;
-                key |= a;
+                key |= ((uint)value) << 22;
             }
         }
 
