@@ -45,16 +45,16 @@ namespace GarbeLor.Device
     public byte rolloverTime;
 
     [Browsable(true), Description("Analog Inputs")]
-    public CALCULATION_PARAM[] ai = new CALCULATION_PARAM[2];
+    public CALCULATION_PARAM[] ai = new CALCULATION_PARAM[Device.MAX_ANALOG_INPUTS];
 
     [Browsable(true), Description("Analog Outputs")]
-    public ANALOG_OUTPUT[] ao = new ANALOG_OUTPUT[2];
+    public ANALOG_OUTPUT[] ao = new ANALOG_OUTPUT[Device.MAX_ANALOG_OUTPUTS];
 
     [Browsable(true), Description("Discrete Inputs")]
-    public DISCRETE_INPUT[] di = new DISCRETE_INPUT[4];
+    public DISCRETE_INPUT[] di = new DISCRETE_INPUT[Device.MAX_DISCRETE_INPUTS];
 
     [Browsable(true), Description("Solenoid Outputs")]
-    public DISCRETE_OUTPUT[] so = new DISCRETE_OUTPUT[4];
+    public DISCRETE_OUTPUT[] so = new DISCRETE_OUTPUT[Device.MAX_SOLENOID_OUTPUTS];
   };
 
   [System.Serializable()]
@@ -65,7 +65,7 @@ namespace GarbeLor.Device
     /// </summary>
     public SYSTEM_PARAMADVANCED()
     {
-      Initialize(4);
+      Initialize(Device.MAX_STREAM_EVENT);
     }
 
     public SYSTEM_PARAMADVANCED(int streamEventCount)
@@ -79,8 +79,8 @@ namespace GarbeLor.Device
     /// </summary>
     void Initialize(int eventCount)
     {
-      sd = new STREAM_DATA[2];
-      sc = new STREAM_CAL[2];  
+      sd = new STREAM_DATA[Device.MAX_STREAM_DATA];
+      sc = new STREAM_CAL[Device.MAX_STREAM_CAL];  
 
       for (int i = 0; i < po.Length; i++)
       {
@@ -134,7 +134,7 @@ namespace GarbeLor.Device
 
 
     [Browsable(true), Description("Virtual Outputs")]
-    public DISCRETE_OUTPUT[] po = new DISCRETE_OUTPUT[4];
+    public DISCRETE_OUTPUT[] po = new DISCRETE_OUTPUT[Device.MAX_PSEUDO_OUTPUTS];
 
     /// <summary>
     /// Unlike the other output arrays, this one holds raw bytes and needs no per-element
@@ -144,9 +144,9 @@ namespace GarbeLor.Device
     public byte[] lo = new byte[4];
 
     [Browsable(true), Description("Alarms")]
-    public ALARM[] alarm = new ALARM[8];
+    public ALARM[] alarm = new ALARM[Device.MAX_ALARM_USER];
 
     [Browsable(true), Description("Relay Outputs")]
-    public DISCRETE_OUTPUT[] ro = new DISCRETE_OUTPUT[4];
+    public DISCRETE_OUTPUT[] ro = new DISCRETE_OUTPUT[Device.MAX_RELAY_OUTPUTS];
   };
 }

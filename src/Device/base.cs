@@ -158,16 +158,16 @@ namespace GarbeLor.Device
 		/// Two entries, matching the lengths of ai, ao and rraStream.
 		/// </summary>
 		[Description("Analog Inputs"), Browsable(true)]
-		public STAGED_VALUE[] StagedInput = new STAGED_VALUE[2];
+		public STAGED_VALUE[] StagedInput = new STAGED_VALUE[Device.MAX_ANALOG_INPUTS];
 
 		[Description("Analog Outputs"), Browsable(true)]
-		public STAGED_ANALOGOUTPUT[] StagedOutput = new STAGED_ANALOGOUTPUT[2];
+		public STAGED_ANALOGOUTPUT[] StagedOutput = new STAGED_ANALOGOUTPUT[Device.MAX_ANALOG_OUTPUTS];
 
 		[Description("Analog Input Current"), Browsable(true)]
-		public Single[] ai = new Single[2];
+		public Single[] ai = new Single[Device.MAX_ANALOG_INPUTS];
 
 		[Description("Analog Output Current"), Browsable(true)]
-		public Single[] ao = new Single[2];
+		public Single[] ao = new Single[Device.MAX_ANALOG_OUTPUTS];
 
 		[Description("Discrete Inputs"), Browsable(true)]
 		public BitArray din = new BitArray(8);
@@ -179,7 +179,7 @@ namespace GarbeLor.Device
 		/// Twelve alarm groups, each holding an eight-bit state set.
 		/// </summary>
 		[Description("User Alarm"), Browsable(true)]
-		public USERALARM_DATA[] group = new USERALARM_DATA[12];
+		public USERALARM_DATA[] group = new USERALARM_DATA[Device.MAX_ALARM_WATCH];
 
 		[Description("System Alarms"), Browsable(true)]
 		public BitArray alarmSystem = new BitArray(16);
@@ -189,7 +189,7 @@ namespace GarbeLor.Device
 		/// constructor.
 		/// </summary>
 		[Browsable(false)]
-		public STREAM_QUEUE[] streamQueue = new STREAM_QUEUE[8];
+		public STREAM_QUEUE[] streamQueue = new STREAM_QUEUE[Device.MAX_STREAM_QUEUE];
 
 		[Description("RRA on Streams"), Browsable(true)]
 		public System.Single[] rraStream = new Single[2];

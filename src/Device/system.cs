@@ -212,11 +212,11 @@ namespace GarbeLor.Device
         //indices SYSTEM_STREAM_xxx
         //! \brief Variables capable of Data Logging & Archival, Stream Related
         [Description("Process Stream"), Browsable(true)]
-        public VAR_TREND[] StreamData = new VAR_TREND[2];
+        public VAR_TREND[] StreamData = new VAR_TREND[Device.MAX_STREAM_DATA];
 
         //! \brief Variables capable of Data Logging & Archival, Calibration Related
         [Description("Cal. Stream"), Browsable(true)]
-        public VAR_TREND[] StreamCal = new VAR_TREND[2];
+        public VAR_TREND[] StreamCal = new VAR_TREND[Device.MAX_STREAM_CAL];
 
         public SYSTEM_TREND()
         {
@@ -317,7 +317,7 @@ namespace GarbeLor.Device
         public SEQ_EVENT[] events;
 
         [Browsable(false)]
-        public char[] name = new char[64];
+        public char[] name = new char[Device.STREAM_TITLE_LEN];
 
         [Browsable(false)]
         public CALCULATION_PARAM calc = new CALCULATION_PARAM();
@@ -358,7 +358,7 @@ namespace GarbeLor.Device
         public SEQ_EVENT[] events;
 
         [Browsable(false)]
-        public char[] name = new char[64];
+        public char[] name = new char[Device.STREAM_TITLE_LEN];
 
         [Browsable(false)]
         public DISCRETE_OUTCTRL ctrl = new DISCRETE_OUTCTRL();

@@ -167,7 +167,7 @@ namespace GarbeLor.Device.Rev50
 			public FILE_HEADER header = new FILE_HEADER();
 			
 			[Browsable(false)]
-			public char[] title = new char[128];
+			public char[] title = new char[Device.DEVICE_TITLE_LEN];
 			
 			[Browsable(false)]
 			public SYSTEM_PARAM SystemParam = new SYSTEM_PARAM();
@@ -176,7 +176,7 @@ namespace GarbeLor.Device.Rev50
 			public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
 
 			[Browsable(false)]
-			public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+			public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
 			
 			[Browsable(false)]
 			public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
@@ -238,7 +238,7 @@ namespace GarbeLor.Device.Rev50
 
 			[Browsable(true)]
 			[Description("Relay Outputs")]
-			public DISCRETE_OUTPUT[] ro = new DISCRETE_OUTPUT[4];
+			public DISCRETE_OUTPUT[] ro = new DISCRETE_OUTPUT[Device.MAX_RELAY_OUTPUTS];
 
 			[Description("LED Outputs")]
 			[Browsable(false)]
@@ -246,19 +246,19 @@ namespace GarbeLor.Device.Rev50
 			
 			[Browsable(true)]
 			[Description("Process Streams")]
-			public STREAM_DATA[] sd = new STREAM_DATA[2];
+			public STREAM_DATA[] sd = new STREAM_DATA[Device.MAX_STREAM_DATA];
 
 			[Description("Cal. Streams")]
 			[Browsable(true)]
-			public STREAM_CAL[] sc = new STREAM_CAL[2];
+			public STREAM_CAL[] sc = new STREAM_CAL[Device.MAX_STREAM_CAL];
 
 			[Browsable(true)]
 			[Description("Alarms")]
-			public ALARM[] alarm = new ALARM[8];
+			public ALARM[] alarm = new ALARM[Device.MAX_ALARM_USER];
 			
 			/// <summary>
-			/// Every array element is created up front; the 4 passed to STREAM_DATA and STREAM_CAL
-			/// is the same for both streams and both cal streams.
+			/// Every array element is created up front; the event count passed to STREAM_DATA and
+			/// STREAM_CAL is the same for both streams and both cal streams.
 			/// </summary>
 			public SYSTEM_PARAM()
 			{
@@ -268,11 +268,11 @@ namespace GarbeLor.Device.Rev50
 				}
 				for(int i=0 ; i<sd.Length ; i++)
 				{
-					sd[i] = new STREAM_DATA(4);
+					sd[i] = new STREAM_DATA(Device.MAX_STREAM_EVENT);
 				}
 				for(int i=0 ; i<sc.Length ; i++)
 				{
-					sc[i] = new STREAM_CAL(4);
+					sc[i] = new STREAM_CAL(Device.MAX_STREAM_EVENT);
 				}
 				for(int i=0 ; i<alarm.Length ; i++)
 				{

@@ -48,14 +48,14 @@ namespace GarbeLor.Device.Rev51_7
                         [Browsable(false)]
                         public FILE_HEADER header = new FILE_HEADER();
                         [Browsable(false)]
-                        public char[] title = new char[128];
+                        public char[] title = new char[Device.DEVICE_TITLE_LEN];
                         [Browsable(false)]
                         public SYSTEM_PARAMADVANCED SystemParam = new SYSTEM_PARAMADVANCED();
 
                         [Browsable(false)]
                         public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
                         [Browsable(false)]
-                        public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+                        public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
                         [Browsable(false)]
                         public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
                         [Browsable(false)]

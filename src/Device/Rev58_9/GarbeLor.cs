@@ -203,7 +203,7 @@ namespace GarbeLor.Device.Rev58_9
       public FILE_HEADER header = new FILE_HEADER();
 
       [Browsable(false)]
-      public char[] title = new char[128];
+      public char[] title = new char[Device.DEVICE_TITLE_LEN];
 
       [Browsable(false)]
       public SYSTEM_PARAM SystemParam = new SYSTEM_PARAM();
@@ -212,7 +212,7 @@ namespace GarbeLor.Device.Rev58_9
       public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
 
       [Browsable(false)]
-      public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+      public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
 
       [Browsable(false)]
       public MODBUS_INFO ModbusInfo = new MODBUS_INFO();

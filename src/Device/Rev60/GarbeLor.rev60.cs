@@ -63,7 +63,7 @@ namespace GarbeLor.Device.Rev60
             /// Fixed 128 chars so the title section size never varies.
             /// </summary>
             [Browsable(false)]
-            public char[] title = new char[128];
+            public char[] title = new char[Device.DEVICE_TITLE_LEN];
             [Browsable(false)]
             public SYSTEM_PARAM SystemParam = new SYSTEM_PARAM();
             [Browsable(false)]
@@ -73,7 +73,7 @@ namespace GarbeLor.Device.Rev60
             /// serialized.
             /// </summary>
             [Browsable(false)]
-            public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+            public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
             [Browsable(false)]
             public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
             [Browsable(false)]

@@ -70,7 +70,7 @@ namespace GarbeLor.Device.Rev61
             /// Fixed 128-char buffer keeps the title section a constant size.
             /// </summary>
             [Browsable(false)]
-            public char[] title = new char[128];
+            public char[] title = new char[Device.DEVICE_TITLE_LEN];
             [Browsable(false)]
             public SYSTEM_PARAM SystemParam = new SYSTEM_PARAM();
             [Browsable(false)]
@@ -80,7 +80,7 @@ namespace GarbeLor.Device.Rev61
             /// null entry.
             /// </summary>
             [Browsable(false)]
-            public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+            public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
             [Browsable(false)]
             public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
             [Browsable(false)]

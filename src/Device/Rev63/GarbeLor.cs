@@ -192,7 +192,7 @@ namespace GarbeLor.Device.Rev63
 			[Browsable(false)]
 			public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
 			[Browsable(false)]
-			public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+			public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
 			[Browsable(false)]
 			public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
 			[Browsable(false)]

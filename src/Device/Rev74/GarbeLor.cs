@@ -144,10 +144,10 @@ public class GarbeLor : IDeviceDb, ICloneable
     /// <summary>
     /// Fixed 128-char buffer that Title reads and writes.
     /// </summary>
-    [Browsable(false)] public char[] title = new char[128];
+    [Browsable(false)] public char[] title = new char[Device.DEVICE_TITLE_LEN];
     [Browsable(false)] public GarbeLor.SYSTEM_PARAM SystemParam = new GarbeLor.SYSTEM_PARAM();
     [Browsable(false)] public ARCHIVE_SETUP Archive = new ARCHIVE_SETUP();
-    [Browsable(false)] public LCD_SETUP[] DisplayItem = new LCD_SETUP[16];
+    [Browsable(false)] public LCD_SETUP[] DisplayItem = new LCD_SETUP[LCD_SETUP.MAX_DISPLAY_ITEMS];
     [Browsable(false)] public MODBUS_INFO ModbusInfo = new MODBUS_INFO();
     [Browsable(false)] public SYSTEM_CAL SystemCal = new SYSTEM_CAL();
 
