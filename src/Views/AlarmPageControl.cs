@@ -18,7 +18,7 @@ namespace GarbeLor.Views
         {
             if (dev != null)
             {
-                comboBoxVariable.Tag = new TagItem(2, obj, "variable");
+                comboBoxVariable.Tag = new TagItem((int)VARACCESS.PARAMSYS, obj, "variable");
                 alarmSetPointControl1.UpdateBindings(dev, obj);
                 alarmSetPointControl2.UpdateBindings(dev, obj);
                 alarmSetPointControl3.UpdateBindings(dev, obj);

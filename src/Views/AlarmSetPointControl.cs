@@ -38,7 +38,7 @@ namespace GarbeLor.Views
         {
             if (dev != null)
             {
-                int group = 2;
+                int group = (int)VARACCESS.PARAMSYS;
                 ALARM.DATA dat = ((ALARM)obj).dat[setPoint];
                 checkBoxEnable.Tag = new TagItem(group, obj, "enableBits", setPoint);
                 textBoxSetpoint.Tag = new TagItem(group, dat, "setpoint");

@@ -29,7 +29,7 @@ namespace GarbeLor.Views
             // With no device nothing is rebound.
             if (dev != null)
             {
-                ALARM[] alarms = (ALARM[])new TagItem(2, dev.GetSection(VARACCESS.PARAMSYS), "alarm").GetValue();
+                ALARM[] alarms = (ALARM[])new TagItem((int)VARACCESS.PARAMSYS, dev.GetSection(VARACCESS.PARAMSYS), "alarm").GetValue();
                 for (int i = 0; i < pages.Length; i++)
                     pages[i].UpdateBindings(dev, alarms[i]);
             }

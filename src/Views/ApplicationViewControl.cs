@@ -30,7 +30,7 @@ namespace GarbeLor.Views
             if (dev != null)
             {
                 object sys = dev.GetSection(VARACCESS.PARAMSYS);
-                int group = 2;
+                int group = (int)VARACCESS.PARAMSYS;
 
                 comboBoxPowerupState.Tag = new TagItem(group, sys, "powerupState");
                 textBoxRolloverTime.Tag = new TagItem(group, sys, "rolloverTime");

@@ -109,7 +109,7 @@ namespace GarbeLor.Views
 
                 if (archiveSetup != null)
                 {
-                    int PARAMARCH = 3;
+                    int PARAMARCH = (int)Device.VARACCESS.PARAMARCH;
                     listView1.Columns[1].Tag = GetTagItem(PARAMARCH, archiveSetup, "variable", 0);
                     listView1.Columns[2].Tag = GetTagItem(PARAMARCH, archiveSetup, "variable", 1);
                     listView1.Columns[3].Tag = GetTagItem(PARAMARCH, archiveSetup, "variable", 2);

@@ -20,7 +20,7 @@ namespace GarbeLor.Views
             // With no device nothing is rebound, and each control keeps the Tag it already has.
             if (dev != null)
             {
-                int PARAMARCH = 3;
+                int PARAMARCH = (int)VARACCESS.PARAMARCH;
                 object archive = dev.GetSection(VARACCESS.PARAMARCH);
 
                 textBoxStorageInterval.Tag = new TagItem(PARAMARCH, archive, "storageInterval");

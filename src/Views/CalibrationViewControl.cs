@@ -28,8 +28,8 @@ namespace GarbeLor.Views
             // With no device nothing is rebound, and each control keeps the Tag it already has.
             if (dev != null)
             {
-                int PARAMSYS = 2;
-                int EEROM = 12;
+                int PARAMSYS = (int)VARACCESS.PARAMSYS;
+                int EEROM = (int)VARACCESS.EEROM;
                 SYSTEM_PARAMBASE paramSys = (SYSTEM_PARAMBASE)dev.GetSection(VARACCESS.PARAMSYS);
                 object cal = dev.GetSection(VARACCESS.EEROM);
 

@@ -24,7 +24,7 @@ namespace GarbeLor.Views
         {
             if (dev != null)
             {
-                int group = 2;
+                int group = (int)VARACCESS.PARAMSYS;
                 textBoxDesc.Tag = new TagItem(group, obj, "desc");
                 comboBoxMode.Tag = new TagItem(group, obj, "mode");
                 userControlActiveState.Tag = new TagItem(group, obj, "activeState");

@@ -16,7 +16,7 @@ namespace GarbeLor.Views
             // With no device nothing is rebound, and each control keeps the Tag it already has.
             if (dev != null)
             {
-                int PARAMDISP = 4;
+                int PARAMDISP = (int)VARACCESS.PARAMDISP;
                 LCD_SETUP[] lcd = (LCD_SETUP[])dev.GetSection(VARACCESS.PARAMDISP);
 
                 // Entry n sits in table row n + 1, below the header: two lines for each screen,

@@ -128,7 +128,7 @@ namespace GarbeLor.Views
             if (dev != null)
             {
                 // load all parameters
-                const int id = 5;
+                const int id = (int)VARACCESS.PARAMCOMM;
                 this.refData = (MODBUS_INFO)dev.GetSection(VARACCESS.PARAMCOMM);
                 toolStripComboBoxProtocol.Tag = new TagItem(id,this.refData,"operationMode");
                 toolStripTextBoxAddress.Tag = new TagItem(id,this.refData,"address");

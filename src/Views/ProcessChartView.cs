@@ -30,7 +30,7 @@ namespace GarbeLor.Views
             if (dev != null)
             {
                 // Group 11 is the TREND section, which polling reads every tenth cycle.
-                int group = 11;
+                int group = (int)VARACCESS.TREND;
                 object trend = dev.GetSection(VARACCESS.TREND);
 
                 VAR_TREND[] data = (VAR_TREND[])new TagItem(group, trend, "StreamData").GetValue();

@@ -24,7 +24,7 @@ namespace GarbeLor.Views
                 object res = dev.GetSection(VARACCESS.RESULT);
                 // Group 6 is passed to every TagItem built from the result section. The clock
                 // label alone uses group 7.
-                int group = 6;
+                int group = (int)VARACCESS.RESULT;
 
                 UpdateScalingInfoRow(group, res, 1);
                 UpdateScalingInfoRow(group, res, 2);
@@ -66,7 +66,7 @@ namespace GarbeLor.Views
 
                 // Date and time
                 object rtc = dev.GetSection(VARACCESS.RTC);
-                this.labelDateTime.Tag = new TagItem(7, rtc);
+                this.labelDateTime.Tag = new TagItem((int)VARACCESS.RTC, rtc);
 
                 // Bypass
                 this.userControlDiscreteStateBypass.Tag = new TagItem(group, res, "alarmSystem", 4);

@@ -34,7 +34,7 @@ namespace GarbeLor.Views
         {
             if (dev != null)
             {
-                int group = 2;
+                int group = (int)VARACCESS.PARAMSYS;
                 textBoxName.Tag = new TagItem(group, obj, "name");
                 textBoxPurgeTime.Tag = new TagItem(group, obj, "purgeTime");
                 if (calibration)

@@ -29,8 +29,8 @@ namespace GarbeLor.Views
             if (dev != null)
             {
                 object sys = dev.GetSection(VARACCESS.PARAMSYS);
-                STREAM_DATA[] sd = (STREAM_DATA[])new TagItem(2, sys, "sd").GetValue();
-                STREAM_CAL[] sc = (STREAM_CAL[])new TagItem(2, sys, "sc").GetValue();
+                STREAM_DATA[] sd = (STREAM_DATA[])new TagItem((int)VARACCESS.PARAMSYS, sys, "sd").GetValue();
+                STREAM_CAL[] sc = (STREAM_CAL[])new TagItem((int)VARACCESS.PARAMSYS, sys, "sc").GetValue();
 
                 pages[0].UpdateBindings(dev, sd[0]);
                 pages[1].UpdateBindings(dev, sd[1]);

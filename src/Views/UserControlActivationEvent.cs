@@ -63,11 +63,11 @@ namespace GarbeLor.Views
                 }
 
                 {
-                    int byteOffset = 2;
-                    comboBoxEvent.Tag = new TagItem(byteOffset, item, "eventType");
-                    textBoxRunCount.Tag = new TagItem(byteOffset, item, "runCount");
-                    comboBoxDay.Tag = new TagItem(byteOffset, item, "day");
-                    fiDiHr = new TagItem(byteOffset, item, "diHr");
+                    int group = (int)VARACCESS.PARAMSYS;
+                    comboBoxEvent.Tag = new TagItem(group, item, "eventType");
+                    textBoxRunCount.Tag = new TagItem(group, item, "runCount");
+                    comboBoxDay.Tag = new TagItem(group, item, "day");
+                    fiDiHr = new TagItem(group, item, "diHr");
 
                     comboBoxEvent.EndUpdate();
                 }

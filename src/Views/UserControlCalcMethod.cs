@@ -52,28 +52,28 @@ namespace GarbeLor.Views {
         /// </summary>
         public override void UpdateBindings(Device.IDeviceDb dev, object obj) {
             if(obj != null && obj is Device.CALCULATION_PARAM) {
-                int dbOffset = 2;
-                this.comboBox1.Tag = new TagItem(dbOffset, obj, "method");
+                int group = (int)Device.VARACCESS.PARAMSYS;
+                this.comboBox1.Tag = new TagItem(group, obj, "method");
 
-                this.textBoxZeroEng.Tag = new TagItem(dbOffset, obj, "zeroEu");
-                this.textBoxZeroRaw.Tag = new TagItem(dbOffset, obj, "zeroRaw");
-                this.textBoxSpanEng.Tag = new TagItem(dbOffset, obj, "spanEu");
-                this.textBoxSpanRaw.Tag = new TagItem(dbOffset, obj, "spanRaw");
+                this.textBoxZeroEng.Tag = new TagItem(group, obj, "zeroEu");
+                this.textBoxZeroRaw.Tag = new TagItem(group, obj, "zeroRaw");
+                this.textBoxSpanEng.Tag = new TagItem(group, obj, "spanEu");
+                this.textBoxSpanRaw.Tag = new TagItem(group, obj, "spanRaw");
 
                 // Index n is the coefficient for x^n. The constant term is index 0, and this
                 // covers indices 0 to 4.
-                this.textBoxCoeff0.Tag = new TagItem(dbOffset, obj, "coeff", 0);
-                this.textBoxCoeff1.Tag = new TagItem(dbOffset, obj, "coeff", 1);
-                this.textBoxCoeff2.Tag = new TagItem(dbOffset, obj, "coeff", 2);
-                this.textBoxCoeff3.Tag = new TagItem(dbOffset, obj, "coeff", 3);
-                this.textBoxCoeff4.Tag = new TagItem(dbOffset, obj, "coeff", 4);
+                this.textBoxCoeff0.Tag = new TagItem(group, obj, "coeff", 0);
+                this.textBoxCoeff1.Tag = new TagItem(group, obj, "coeff", 1);
+                this.textBoxCoeff2.Tag = new TagItem(group, obj, "coeff", 2);
+                this.textBoxCoeff3.Tag = new TagItem(group, obj, "coeff", 3);
+                this.textBoxCoeff4.Tag = new TagItem(group, obj, "coeff", 4);
 
                 // Index 0 and index 1 are the first and second logarithm stages, as in the
                 // "Ln->Ln" chains.
-                this.textBoxLn0Factor.Tag = new TagItem(dbOffset, obj, "lnFactor", 0);
-                this.textBoxLn1Factor.Tag = new TagItem(dbOffset, obj, "lnFactor", 1);
-                this.textBoxLn0Offset.Tag = new TagItem(dbOffset, obj, "lnOffset", 0);
-                this.textBoxLn1Offset.Tag = new TagItem(dbOffset, obj, "lnOffset", 1);
+                this.textBoxLn0Factor.Tag = new TagItem(group, obj, "lnFactor", 0);
+                this.textBoxLn1Factor.Tag = new TagItem(group, obj, "lnFactor", 1);
+                this.textBoxLn0Offset.Tag = new TagItem(group, obj, "lnOffset", 0);
+                this.textBoxLn1Offset.Tag = new TagItem(group, obj, "lnOffset", 1);
             }
         }
 

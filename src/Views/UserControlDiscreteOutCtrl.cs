@@ -23,7 +23,7 @@ namespace GarbeLor.Views
         {
             if (dev != null)
             {
-                int group = 2;
+                int group = (int)VARACCESS.PARAMSYS;
                 userControlCheckBoxDO.Tag = new TagItem(group, obj, "solenoid");
                 userControlCheckBoxAO.Tag = new TagItem(group, obj, "relay");
                 userControlCheckBoxLED.Tag = new TagItem(group, obj, "led");
