@@ -22,8 +22,8 @@ namespace GarbeLor.Views
                 // All the scaling, discrete, alarm and analysis cells read from this one result
                 // section.
                 object res = dev.GetSection(VARACCESS.RESULT);
-                // Group 6 is passed to every TagItem built from the result section. The clock
-                // label alone uses group 7.
+                // The RESULT group is passed to every TagItem built from the result section. The
+                // clock label alone uses the RTC group.
                 int group = (int)VARACCESS.RESULT;
 
                 UpdateScalingInfoRow(group, res, 1);
