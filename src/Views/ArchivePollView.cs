@@ -43,18 +43,18 @@ namespace GarbeLor.Views
         private System.Windows.Forms.ToolStripLabel toolStripLabelFileName;
 
         private string devGuid = string.Empty;
-        private string lastDriectory = string.Empty;
+        private string lastDirectory = string.Empty;
         private const string FileGUID = "26CF4383-B8E5-4acc-BBD9-A4F35C1AE18E";
 
         private Collection<ArchiveStore.Record> archiveRecords = new Collection<ArchiveStore.Record>();
-        private object[] auxItems = new object[4];
+        private object[] auxItems = new object[Device.ARCHIVE_SETUP.MAX_ARCHIVE_ITEMS];
         // Archive metrics
         private int archiveIndex;
         private int archiveIndexMax;
         private int archiveItemsOutstanding;
         private int archiveItemsPerRecord;
         private int archiveRecordSize;
-        private long archvieStartCollection;
+        private long archiveStartCollection;
         private struct ColumnData
         {
             public string   Text;
@@ -90,7 +90,7 @@ namespace GarbeLor.Views
             if (File.Exists(ConfigFile))
             {
                 StreamReader reader = new StreamReader(ConfigFile);
-                lastDriectory = reader.ReadLine();
+                lastDirectory = reader.ReadLine();
                 reader.Close();
             }
         }
@@ -259,7 +259,7 @@ namespace GarbeLor.Views
             this.copyToClipboardToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.copyToClipboardToolStripMenuItem.Text = "Copy To Clipboard";
             this.copyToClipboardToolStripMenuItem.ToolTipText = "Copy all records to the clipboard in Excel CSV compatible format";
-            this.copyToClipboardToolStripMenuItem.Click += new System.EventHandler(this.toolStripButtonCopy_Click);
+            this.copyToClipboardToolStripMenuItem.Click += new System.EventHandler(this.copyToClipboardToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
@@ -416,9 +416,9 @@ namespace GarbeLor.Views
 
             archiveItemsPerRecord = GetValidItemCount();
 
-            if (archiveItemsPerRecord > 4)
+            if (archiveItemsPerRecord > Device.ARCHIVE_SETUP.MAX_ARCHIVE_ITEMS)
             {
-                archiveItemsPerRecord = 4;
+                archiveItemsPerRecord = Device.ARCHIVE_SETUP.MAX_ARCHIVE_ITEMS;
             }
             if (archiveItemsPerRecord < 1)
             {
@@ -427,7 +427,7 @@ namespace GarbeLor.Views
             }
             archiveRecordSize = 4 + archiveItemsPerRecord * 4;//record size
 
-            archiveIndexMax = (int)(0x20000 / archiveRecordSize);
+            archiveIndexMax = Device.ARCHIVE_SETUP.MAX_ARCHIVE_SIZE / archiveRecordSize;
             if (!Int32.TryParse(toolStripTextBoxFirstRecord.Text, out archiveIndex) ||
                 !Int32.TryParse(toolStripTextBoxCountRecords.Text, out archiveItemsOutstanding))
             {
@@ -487,7 +487,7 @@ namespace GarbeLor.Views
             if (isFirstRecord)
             {
                 numBytesOutstanding = archiveRecordSize * archiveItemsOutstanding;
-                archvieStartCollection = DateTime.Now.Ticks;
+                archiveStartCollection = DateTime.Now.Ticks;
             }
             if (archiveItemsOutstanding > 0)
             {
@@ -572,7 +572,7 @@ namespace GarbeLor.Views
 
             // create a new archive record and sort it given the timestamp
             ArchiveStore.Record newRecord = new ArchiveStore.Record(secsSinceEpoch, samples);
-            long delta = Math.Abs(archvieStartCollection - newRecord.Timestamp.Ticks);
+            long delta = Math.Abs(archiveStartCollection - newRecord.Timestamp.Ticks);
             if (delta < 365L * TimeSpan.TicksPerDay)
             {
                 for (int index = 0; index < archiveRecords.Count; index++)
@@ -628,8 +628,8 @@ namespace GarbeLor.Views
             {
                 col = column;
                 inv = invert;
-                object temp = (lv.Items.Count > 0) ? lv.Items[0].SubItems[col].Tag : null;
-                canCompare = (temp != null) && (!(temp is string));
+                object firstTag = (lv.Items.Count > 0) ? lv.Items[0].SubItems[col].Tag : null;
+                canCompare = (firstTag != null) && (!(firstTag is string));
             }
             public int Compare(object x, object y)
             {
@@ -713,9 +713,9 @@ namespace GarbeLor.Views
             fileDlg.AddExtension = true;
             fileDlg.FilterIndex = 1;        // first filter
             fileDlg.RestoreDirectory = false;
-            if (lastDriectory != string.Empty)
+            if (lastDirectory != string.Empty)
             {
-                fileDlg.InitialDirectory = lastDriectory;
+                fileDlg.InitialDirectory = lastDirectory;
             }
         }
         private ArchiveStore.Group LoadFile(string fileName)
@@ -724,12 +724,12 @@ namespace GarbeLor.Views
 
             if (File.Exists(fileName))
             {
-                if (Path.GetDirectoryName(fileName) != lastDriectory)
+                if (Path.GetDirectoryName(fileName) != lastDirectory)
                 {
-                    lastDriectory = Path.GetDirectoryName(fileName);
+                    lastDirectory = Path.GetDirectoryName(fileName);
 
                     StreamWriter writer = new StreamWriter(ConfigFile);
-                    writer.Write(lastDriectory);
+                    writer.Write(lastDirectory);
                     writer.Close();
                 }
 
@@ -819,7 +819,7 @@ namespace GarbeLor.Views
                 ShowData(itemCount - 1);
             }
         }
-        private void toolStripButtonCopy_Click(object sender, EventArgs e)
+        private void copyToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (listView1.Items.Count > 0)
             {

@@ -181,9 +181,9 @@ namespace GarbeLor.Views
                 return;
             }
             object[] args = new object[] { sender, null };
-            foreach (Delegate ivoker in OnObjectChange.GetInvocationList()) {
+            foreach (Delegate invoker in OnObjectChange.GetInvocationList()) {
                 try {
-                    ivoker.GetType().GetMethod("Invoke").Invoke(ivoker, args);
+                    invoker.GetType().GetMethod("Invoke").Invoke(invoker, args);
                 }
                 catch { }
             }

@@ -243,7 +243,7 @@ namespace GarbeLor.Views
                         break;
                 }
 
-                VAR_ATTRIBUTE invalidVa = new VAR_ATTRIBUTE(DF.NONE, DT.UCHAR, VARACCESS.INVALID, (ushort)0);
+                VAR_ATTRIBUTE invalidVa = new VAR_ATTRIBUTE(DF.NONE, DT.UCHAR, VARACCESS.INVALID, 0);
                               
                 // populate all entries;
                 int index = 0;

@@ -52,9 +52,9 @@ namespace GarbeLor.Views
             this.labelAI2Ln2 = new System.Windows.Forms.Label();
             this.labelAI2Ln1 = new System.Windows.Forms.Label();
             this.labelAI2Poly = new System.Windows.Forms.Label();
-            this.label1AI2Linear = new System.Windows.Forms.Label();
-            this.label1AI2Raw = new System.Windows.Forms.Label();
-            this.label1AI1Scaled = new System.Windows.Forms.Label();
+            this.labelAI2Linear = new System.Windows.Forms.Label();
+            this.labelAI2Raw = new System.Windows.Forms.Label();
+            this.labelAI1Scaled = new System.Windows.Forms.Label();
             this.labelAI1Ln2 = new System.Windows.Forms.Label();
             this.labelAI1Ln1 = new System.Windows.Forms.Label();
             this.labelAI1Poly = new System.Windows.Forms.Label();
@@ -254,9 +254,9 @@ namespace GarbeLor.Views
             this.tableLayoutPanel1.Controls.Add(this.labelAI2Ln2, 5, 2);
             this.tableLayoutPanel1.Controls.Add(this.labelAI2Ln1, 4, 2);
             this.tableLayoutPanel1.Controls.Add(this.labelAI2Poly, 3, 2);
-            this.tableLayoutPanel1.Controls.Add(this.label1AI2Linear, 2, 2);
-            this.tableLayoutPanel1.Controls.Add(this.label1AI2Raw, 1, 2);
-            this.tableLayoutPanel1.Controls.Add(this.label1AI1Scaled, 6, 1);
+            this.tableLayoutPanel1.Controls.Add(this.labelAI2Linear, 2, 2);
+            this.tableLayoutPanel1.Controls.Add(this.labelAI2Raw, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.labelAI1Scaled, 6, 1);
             this.tableLayoutPanel1.Controls.Add(this.labelAI1Ln2, 5, 1);
             this.tableLayoutPanel1.Controls.Add(this.labelAI1Ln1, 4, 1);
             this.tableLayoutPanel1.Controls.Add(this.labelAI1Poly, 3, 1);
@@ -459,38 +459,38 @@ namespace GarbeLor.Views
             this.labelAI2Poly.Text = "0.0";
             this.labelAI2Poly.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label1AI2Linear
+            // labelAI2Linear
             // 
-            this.label1AI2Linear.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.label1AI2Linear.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label1AI2Linear.Location = new System.Drawing.Point(198, 48);
-            this.label1AI2Linear.Name = "label1AI2Linear";
-            this.label1AI2Linear.Size = new System.Drawing.Size(87, 24);
-            this.label1AI2Linear.TabIndex = 18;
-            this.label1AI2Linear.Text = "0.0";
-            this.label1AI2Linear.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelAI2Linear.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelAI2Linear.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelAI2Linear.Location = new System.Drawing.Point(198, 48);
+            this.labelAI2Linear.Name = "labelAI2Linear";
+            this.labelAI2Linear.Size = new System.Drawing.Size(87, 24);
+            this.labelAI2Linear.TabIndex = 18;
+            this.labelAI2Linear.Text = "0.0";
+            this.labelAI2Linear.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label1AI2Raw
+            // labelAI2Raw
             // 
-            this.label1AI2Raw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.label1AI2Raw.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label1AI2Raw.Location = new System.Drawing.Point(103, 48);
-            this.label1AI2Raw.Name = "label1AI2Raw";
-            this.label1AI2Raw.Size = new System.Drawing.Size(89, 24);
-            this.label1AI2Raw.TabIndex = 17;
-            this.label1AI2Raw.Text = "0.0";
-            this.label1AI2Raw.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelAI2Raw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelAI2Raw.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelAI2Raw.Location = new System.Drawing.Point(103, 48);
+            this.labelAI2Raw.Name = "labelAI2Raw";
+            this.labelAI2Raw.Size = new System.Drawing.Size(89, 24);
+            this.labelAI2Raw.TabIndex = 17;
+            this.labelAI2Raw.Text = "0.0";
+            this.labelAI2Raw.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label1AI1Scaled
+            // labelAI1Scaled
             // 
-            this.label1AI1Scaled.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.label1AI1Scaled.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label1AI1Scaled.Location = new System.Drawing.Point(534, 24);
-            this.label1AI1Scaled.Name = "label1AI1Scaled";
-            this.label1AI1Scaled.Size = new System.Drawing.Size(76, 24);
-            this.label1AI1Scaled.TabIndex = 16;
-            this.label1AI1Scaled.Text = "0.0";
-            this.label1AI1Scaled.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelAI1Scaled.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelAI1Scaled.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelAI1Scaled.Location = new System.Drawing.Point(534, 24);
+            this.labelAI1Scaled.Name = "labelAI1Scaled";
+            this.labelAI1Scaled.Size = new System.Drawing.Size(76, 24);
+            this.labelAI1Scaled.TabIndex = 16;
+            this.labelAI1Scaled.Text = "0.0";
+            this.labelAI1Scaled.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // labelAI1Ln2
             // 
@@ -1573,9 +1573,9 @@ namespace GarbeLor.Views
         private System.Windows.Forms.Label labelAI2Ln2;
         private System.Windows.Forms.Label labelAI2Ln1;
         private System.Windows.Forms.Label labelAI2Poly;
-        private System.Windows.Forms.Label label1AI2Linear;
-        private System.Windows.Forms.Label label1AI2Raw;
-        private System.Windows.Forms.Label label1AI1Scaled;
+        private System.Windows.Forms.Label labelAI2Linear;
+        private System.Windows.Forms.Label labelAI2Raw;
+        private System.Windows.Forms.Label labelAI1Scaled;
         private System.Windows.Forms.Label labelAI1Ln2;
         private System.Windows.Forms.Label labelAI1Ln1;
         private System.Windows.Forms.Label labelAI1Poly;

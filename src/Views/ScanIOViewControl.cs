@@ -177,7 +177,7 @@ namespace GarbeLor.Views
             TagItem tiResGroup = new TagItem(groupID, res, "group");
             USERALARM_DATA[] alarmData = (USERALARM_DATA[])tiResGroup.GetValue();
  
-            for (int x = 0; x < 4; x++)
+            for (int x = 0; x < ALARM.MAX_ALARM_SETPOINTS; x++)
             {
                 // Each alarm row has four cells, for columns 1 to 4 of tableLayoutPanel3. Item x
                 // of alarmData[row] is paired with parameter dat[x] of paramAlarm[row] through

@@ -55,10 +55,10 @@ namespace GarbeLor.Views
                 comboBoxEvent.Items.Clear();
                 Type t = dev.GetActivationEvents();
                 string[] names = Enum.GetNames(t);
-                foreach (var item2 in names)
+                foreach (var eventName in names)
                 {
                     // strip the prefix off
-                    string name = item2.Replace("SeqEvent", string.Empty);
+                    string name = eventName.Replace("SeqEvent", string.Empty);
                     comboBoxEvent.Items.Add(Serialization.ToCaption(name));
                 }
 

@@ -85,11 +85,11 @@ namespace GarbeLor.Views {
         /// </summary>
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e) {
             Option o = (Option)this.comboBox1.SelectedItem;
-            string x = o.method.ToString();
+            string methodName = o.method.ToString();
 
-            this.groupBox1.Visible = x.IndexOf('S') >= 0;
-            this.groupBox2.Visible = x.IndexOf('P') >= 0;
-            this.groupBox3.Visible = x.IndexOf('L') >= 0;
+            this.groupBox1.Visible = methodName.IndexOf('S') >= 0;
+            this.groupBox2.Visible = methodName.IndexOf('P') >= 0;
+            this.groupBox3.Visible = methodName.IndexOf('L') >= 0;
         }
 
 
