@@ -550,8 +550,7 @@ namespace GarbeLor
         private Rectangle ParamToBounds(string str)
         {
             string[] items = str.Split(',');
-            Rectangle bounds = new Rectangle(int.Parse(items[0]), int.Parse(items[1]), int.Parse(items[2]), int.Parse(items[3]));
-            return bounds;
+            return new Rectangle(int.Parse(items[0]), int.Parse(items[1]), int.Parse(items[2]), int.Parse(items[3]));
         }
 
         /// <summary>
@@ -591,7 +590,7 @@ namespace GarbeLor
         {
             // The button's Tag holds its view, and other code finds the views through it.
             ctrl.Visible = initState;
-            panelDocument.Controls.Add((Control)ctrl);
+            panelDocument.Controls.Add(ctrl);
             ctrl.Dock = DockStyle.Fill;
             btn.Tag = ctrl;
             btn.Checked = initState;
@@ -905,7 +904,7 @@ namespace GarbeLor
                                 comm.CommManager.SetOptions(device, "9600,N,8,1");
                                 comm.CommManager.Open(device);
                                 string msg = string.Format("Checking Port {0} for connected deivce", seekPortID);
-                                comm.Read(msg, 0, device, 0, 0, 64, OnReceiveDataSeek);
+                                comm.Read(msg, 0, device, (int)VARACCESS.BOARDID, 0, 64, OnReceiveDataSeek);
                                 if (seekPortID != string.Empty)
                                     return;
                             }
@@ -1543,7 +1542,7 @@ namespace GarbeLor
 		private IPAddress discoveryAddress = IPAddress.Broadcast;
 		private NetworkDiscoveryTelegramList netList = new NetworkDiscoveryTelegramList();
 		private MemoryStream incomingUDP = new MemoryStream();
-		private byte[] incomingUPDScoop = new byte[128];
+		private byte[] incomingUDPScoop = new byte[128];
 
         /**
          * The register controls method sweeps the views attached to the main form and hooks the
@@ -1755,7 +1754,7 @@ namespace GarbeLor
 						return "On";
                 case TypeCode.DateTime:
                     DateTime dt = (DateTime)obj;
-                    return dt.ToShortDateString() + " " + ((DateTime)obj).ToShortTimeString();
+                    return dt.ToShortDateString() + " " + dt.ToShortTimeString();
                 case TypeCode.Decimal:
                     return FormatFloatingPoint(Convert.ToDouble(obj));
                 case TypeCode.Double:
@@ -1985,13 +1984,13 @@ namespace GarbeLor
 
                     if (obj is ToolStripComboBox)
                     {
-                        TagItem pp = (TagItem)((ToolStripComboBox)obj).Tag;
-                        db = pp.GetValue();
+                        TagItem ti = (TagItem)((ToolStripComboBox)obj).Tag;
+                        db = ti.GetValue();
                     }
                     else if (obj is ComboBox)
                     {
-                        TagItem pp = (TagItem)((ComboBox)obj).Tag;
-                        db = pp.GetValue();
+                        TagItem ti = (TagItem)((ComboBox)obj).Tag;
+                        db = ti.GetValue();
                     }
 
                     if (db != null)
@@ -2606,8 +2605,7 @@ namespace GarbeLor
                     obj = System.Convert.ChangeType(bTemp, obj.GetType());
                 else
                 {
-                    object eVal = Enum.ToObject(obj.GetType(), bTemp);
-                    obj = eVal;
+                    obj = Enum.ToObject(obj.GetType(), bTemp);
                 }
         }
 
@@ -2812,8 +2810,8 @@ namespace GarbeLor
 		        int rem = discSocket.Available;
 		        while (rem > 0)
 		        {
-		            int count = (rem < incomingUPDScoop.Length) ? rem : incomingUPDScoop.Length;
-                    discSocket.Receive(incomingUPDScoop, count, SocketFlags.None);
+		            int count = (rem < incomingUDPScoop.Length) ? rem : incomingUDPScoop.Length;
+                    discSocket.Receive(incomingUDPScoop, count, SocketFlags.None);
                     rem -= count;
 		        }
 		    }
@@ -2967,9 +2965,9 @@ namespace GarbeLor
                 incomingUDP.Seek(0, SeekOrigin.End);
                 while (discSocket.Available > 0)
                 {
-                    int len = discSocket.Available < incomingUPDScoop.Length ? discSocket.Available : incomingUPDScoop.Length;
-                    discSocket.ReceiveFrom(incomingUPDScoop, 0, len, SocketFlags.None, ref ep);
-                    incomingUDP.Write(incomingUPDScoop, 0, len);
+                    int len = discSocket.Available < incomingUDPScoop.Length ? discSocket.Available : incomingUDPScoop.Length;
+                    discSocket.ReceiveFrom(incomingUDPScoop, 0, len, SocketFlags.None, ref ep);
+                    incomingUDP.Write(incomingUDPScoop, 0, len);
                 }
                 // Each pass takes exactly one 128-byte telegram. A shorter tail stays buffered for
                 // the next tick.
@@ -3231,9 +3229,9 @@ namespace GarbeLor
             SetReadWriteAccessButtons(false);
             currentLoadState = LoadState.Idle;
 
-            // Reads 64 bytes from section 0 at offset 0. The reply is taken as the identity text
-            // that DeviceOpen checks.
-            comm.Read("Validating Device", 0, device, 0, 0, 64, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
+            // Reads 64 bytes from the BOARDID section at offset 0. The reply is taken as the
+            // identity text that DeviceOpen checks.
+            comm.Read("Validating Device", 0, device, (int)VARACCESS.BOARDID, 0, 64, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
         }
 
         /// <summary>
@@ -3294,8 +3292,8 @@ namespace GarbeLor
                             case GarbeLor.Device.Device.DeviceOpenError.None:
                                 toolStripStatusLabelDeviceRevision.Text = device.ActiveLoadRev;
                                 currentLoadState = LoadState.GuidRead;
-                                // The next step reads 8 bytes at offset 8 of section 0x0C.
-                                comm.Read("Reading Device ID", 0, device, 0x0C, 0x08, 8, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
+                                // The next step reads the 8-byte unit ID at offset 8 of the EEROM section.
+                                comm.Read("Reading Device ID", 0, device, (int)VARACCESS.EEROM, Device.Device.GUID_OFFSET, Device.Device.GUID_LENGTH, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
                                 break;
                             case GarbeLor.Device.Device.DeviceOpenError.Unsupported:
                                 string msg = string.Format("Device response OK. The version of firmware in the device '{0}' is not supported by this Software version.  Please contact Mibedor Engineering for the last version of software", idText);
@@ -3325,8 +3323,8 @@ namespace GarbeLor
                         if (currentLoadState == LoadState.Login)
                         {
                             device.ActiveLoadGuid = new Guid(raw).ToString();
-                            // Reads the 128-byte device name from section 0x01.
-                            comm.Read("Reading Device ID", 0, device, 0x01, 0x00, 128, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
+                            // Reads the 128-byte device name from the TITLE section.
+                            comm.Read("Reading Device ID", 0, device, (int)VARACCESS.TITLE, 0, Device.Device.DEVICE_TITLE_LEN, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
                         }
                         else
                         {
@@ -3334,18 +3332,18 @@ namespace GarbeLor
                             // the same place. The write reply arrives in the GuidWrite state,
                             // which then goes on to the name read.
                             byte[] rawGuid = Guid.NewGuid().ToByteArray();
-                            raw = new byte[8];
+                            raw = new byte[Device.Device.GUID_LENGTH];
                             for (int i = 0; i < raw.Length; i++)
                                 raw[i] = rawGuid[i+8];
                             MemoryStream ms = new MemoryStream();
                             Serialization.Serialize(raw, ms);
                             ms.Seek(0, SeekOrigin.Begin);
-							comm.Write(string.Empty, 0, device, 0x0C, 0x08, ms, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
+							comm.Write(string.Empty, 0, device, (int)VARACCESS.EEROM, Device.Device.GUID_OFFSET, ms, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
                         }
                         break;
                     case LoadState.GuidWrite:
                         currentLoadState = LoadState.Login;
-                        comm.Read("Reading Device ID", 0, device, 0x01, 0x00, 128, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
+                        comm.Read("Reading Device ID", 0, device, (int)VARACCESS.TITLE, 0, Device.Device.DEVICE_TITLE_LEN, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
                         break;
                     case LoadState.Login:
                         // The name is cleaned by FileNaming before it is shown or used for
@@ -3360,7 +3358,7 @@ namespace GarbeLor
 
                         // 18 bytes: a 2-byte header plus eight 2-byte entry counts at the start of
                         // the Modbus section. Only these are needed to size the full read.
-                        uint sizeSect = sizeof(ushort) + (8 * sizeof(ushort));
+                        uint sizeSect = sizeof(ushort) + (MODBUS_INFO.MAX_MODBUS_TYPE * sizeof(ushort));
                         
 						currentLoadState = LoadState.ConfigItemSz;
                         comm.Read("Reading Config. Size", 0, device, (int)VARACCESS.PARAMCOMM, 0, (ushort)sizeSect, new CommunicationsServer.OnReceiveData(OnReceiveDataRead));
@@ -3381,13 +3379,13 @@ namespace GarbeLor
                         // Section size = 2, plus for each of the 8 entries 2 bytes of count and 4
                         // bytes per counted item. Example: counts 10 and 3 with six zeros give 2 +
                         // 8*2 + 13*4 = 70 bytes.
-                        for (int indx = 0; indx < 8; indx++)
+                        for (int indx = 0; indx < MODBUS_INFO.MAX_MODBUS_TYPE; indx++)
                         {
                             configItems[0].AddAccessSize(2);
 
                             count = Serialization.ReadUInt16(stream);
                             // A count of 2000 or more adds no items to the read size.
-                            if (count < 2000)
+                            if (count < MODBUS_INFO.MAX_MODBUS_KEY)
                                 configItems[0].AddAccessSize((uint)(count * sizeof(int)));
                         }
 
@@ -3427,8 +3425,8 @@ namespace GarbeLor
                                 MODBUS_INFO mi = (MODBUS_INFO)obj;
                                 // Counts of 2000 or more are cleared, in line with the size rule
                                 // applied when the header was read.
-                                for (int i = 0; i < 8; i++)
-                                    if (mi.count[i] >= 2000)
+                                for (int i = 0; i < MODBUS_INFO.MAX_MODBUS_TYPE; i++)
+                                    if (mi.count[i] >= MODBUS_INFO.MAX_MODBUS_KEY)
                                         mi.count[i] = 0;
                             }
                         }
@@ -3588,16 +3586,15 @@ namespace GarbeLor
                         // FileNaming merges the device part of the current title with
                         // activeFileID, and the result becomes the new title.
                         string nm = FileNaming.GetDeviceName(device.ActiveLoad.Title);
-                        string newName = FileNaming.CombineNames(nm, activeFileID);
-						device.ActiveLoad.Title = newName;
+						device.ActiveLoad.Title = FileNaming.CombineNames(nm, activeFileID);
 						toolStripStatusLabelDeviceName.Text = device.ActiveLoad.Title;
 						MemoryStream ms = new MemoryStream();
 						Serialization.Serialize(device.ActiveLoad.Title, ms);
 						// The name is cut to 128 bytes, the size of the name read at logon.
-						if (ms.Length > 128)
-							ms.SetLength(128);
+						if (ms.Length > Device.Device.DEVICE_TITLE_LEN)
+							ms.SetLength(Device.Device.DEVICE_TITLE_LEN);
 						// Sent without a callback, so its result does not affect performedTaskOK.
-						comm.Write(string.Empty, 0, device, 0x01, 0, ms, null);
+						comm.Write(string.Empty, 0, device, (int)VARACCESS.TITLE, 0, ms, null);
 					}
 
                     currentLoadState = LoadState.Idle;
@@ -3691,14 +3688,14 @@ namespace GarbeLor
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripButtonFileSave = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonFileOpen = new System.Windows.Forms.ToolStripButton();
-            this.toolStripTextBox3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator23 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripComboBoxPorts = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripButtonLogon = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSerialEnable = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSerialDisable = new System.Windows.Forms.ToolStripButton();
             this.toolStripTextBoxDevAddr = new System.Windows.Forms.ToolStripTextBox();
-            this.toolStripTextBox2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator24 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonClockSyn = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonApplyChanges = new System.Windows.Forms.ToolStripButton();
@@ -4112,14 +4109,14 @@ namespace GarbeLor
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButtonFileSave,
             this.toolStripButtonFileOpen,
-            this.toolStripTextBox3,
+            this.toolStripSeparator23,
             this.toolStripSeparator3,
             this.toolStripComboBoxPorts,
             this.toolStripButtonLogon,
             this.toolStripButtonSerialEnable,
             this.toolStripButtonSerialDisable,
             this.toolStripTextBoxDevAddr,
-            this.toolStripTextBox2,
+            this.toolStripSeparator24,
             this.toolStripButtonClockSyn,
             this.toolStripSeparator4,
             this.toolStripButtonApplyChanges,
@@ -4156,10 +4153,10 @@ namespace GarbeLor
             this.toolStripButtonFileOpen.Text = "Open Exisiting Configuration File";
             this.toolStripButtonFileOpen.Click += new System.EventHandler(this.fileOpenToolStripMenuItem_Click);
             // 
-            // toolStripTextBox3
+            // toolStripSeparator23
             // 
-            this.toolStripTextBox3.Name = "toolStripTextBox3";
-            this.toolStripTextBox3.Size = new System.Drawing.Size(6, 31);
+            this.toolStripSeparator23.Name = "toolStripSeparator23";
+            this.toolStripSeparator23.Size = new System.Drawing.Size(6, 31);
             // 
             // toolStripSeparator3
             // 
@@ -4215,10 +4212,10 @@ namespace GarbeLor
             this.toolStripTextBoxDevAddr.Text = "255";
             this.toolStripTextBoxDevAddr.TextChanged += new System.EventHandler(this.toolStripTextBoxDevAddr_TextChanged);
             // 
-            // toolStripTextBox2
+            // toolStripSeparator24
             // 
-            this.toolStripTextBox2.Name = "toolStripTextBox2";
-            this.toolStripTextBox2.Size = new System.Drawing.Size(6, 31);
+            this.toolStripSeparator24.Name = "toolStripSeparator24";
+            this.toolStripSeparator24.Size = new System.Drawing.Size(6, 31);
             // 
             // toolStripButtonClockSyn
             // 
@@ -4580,8 +4577,8 @@ namespace GarbeLor
         private System.Windows.Forms.ToolStripButton toolStripButtonSerialEnable;
         private System.Windows.Forms.ToolStripButton toolStripButtonSerialDisable;
         private System.Windows.Forms.ToolStripButton toolStripButtonClockSyn;
-        private System.Windows.Forms.ToolStripSeparator toolStripTextBox3;
-        private System.Windows.Forms.ToolStripSeparator toolStripTextBox2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator23;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator24;
         private System.Windows.Forms.ToolStripMenuItem fileNewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fileCloseToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
