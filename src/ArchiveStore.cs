@@ -43,7 +43,7 @@ namespace GarbeLor
             {
                 ts -= nxtYrTs;
                 ret.year++;
-                nxtYrTs = (uint)(31536000 + ((ret.year % 4 == 0) ? 86400 : 0));
+                nxtYrTs = secondsPerYear + ((ret.year % 4 == 0) ? secondsPerDay : 0);
             }
             bool LeapYear = ret.year % 4 == 0;
             ret.year += 2000;

@@ -10,7 +10,7 @@ namespace GarbeLor
     public class FileNaming
     {
         private const string NameSeparator = " - ";
-        private const int MaxTitleLength = 128;
+        private const int MaxTitleLength = GarbeLor.Device.Device.DEVICE_TITLE_LEN;
         private static readonly char[] InvalidFileNameChars = { '\\', '/', ':', '*', '?', '"', '<', '>', '|' };
 
         private bool isEnabled;

@@ -313,7 +313,7 @@ namespace GarbeLor
             // value would yield only its first four bytes.
             IPAddress temp = IPAddress.Parse(value);
             byte[] data = temp.GetAddressBytes();
-            uint result = (uint)data[0];
+            uint result = data[0];
             result += ((uint)data[1] << 8);
             result += ((uint)data[2] << 16);
             result += ((uint)data[3] << 24);
@@ -323,8 +323,7 @@ namespace GarbeLor
 
         protected string IPAddressToString(uint value)
         {
-            IPAddress temp = new IPAddress((Int64)value);
-            return temp.ToString();
+            return new IPAddress(value).ToString();
         }
 
         protected string ArrayToString(byte[] stream, int offset)
