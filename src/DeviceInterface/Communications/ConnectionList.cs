@@ -29,11 +29,11 @@ namespace DeviceInterface.Communications
         {
             if (str != null && str != string.Empty)
             {
-                foreach (string cpu in str.Split('('))
+                foreach (string part in str.Split('('))
                 {
-                    if (cpu.StartsWith("COM"))
+                    if (part.StartsWith("COM"))
                     {
-                        return (cpu.Replace(")", ""));
+                        return (part.Replace(")", ""));
                         
                     }
                 }
