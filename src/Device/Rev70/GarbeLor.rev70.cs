@@ -73,8 +73,8 @@ namespace GarbeLor.Device.Rev70
             public Single secondaryRraConst;
 
             /// <summary>
-            /// Only this revision passes a stream event count to the base. The other revisions use
-            /// the parameterless base constructor.
+            /// Passes this revision's stream event count to the base, as Rev. 6.3 and later do. The
+            /// older revisions use the parameterless base constructor.
             /// </summary>
             public SYSTEM_PARAM()
                 : base(GarbeLor.MaxStreamEvent)
