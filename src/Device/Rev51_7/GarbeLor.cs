@@ -100,7 +100,7 @@ namespace GarbeLor.Device.Rev51_7
 
                 #endregion
 
-                #region IDevice Member
+                #region IDeviceDb Members
 
                 public string GetRange()
                 {

@@ -139,7 +139,7 @@ namespace GarbeLor.Device.Rev58_9
     private SYSTEM_TREND Trends = new SYSTEM_TREND();
     private RTC_DATA RtcData = new RTC_DATA();
 
-    #region IDeviceType Members
+    #region IDeviceDb Members
 
     private Collection<BrowsableItem> items;
 
